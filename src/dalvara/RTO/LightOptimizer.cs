@@ -1,0 +1,281 @@
+using System.Collections.Generic;
+using System;
+using UnityEngine.Rendering;
+using UnityEngine.SceneManagement;
+using UnityEngine.Events;
+using Random = UnityEngine.Random;
+using UnityEngine;
+using static UnityEngine.Object;
+
+namespace dalvara.RTO
+{
+    [RequireComponent(typeof(OptimizerManager))]
+    public class LightOptimizer : MonoBehaviour
+    {
+        OptimizerManager optimizerManager;
+
+        /// <summary>
+        /// These record which shadow types the scene's lights had at start, so SetLightQuality
+        /// never turns on a shadow type the scene did not use.
+        /// </summary>
+        bool softLightAllowed;
+        bool hardShadowAllowed;
+
+        [Tooltip("Check this if we can adjust the Shadow Mode at runtime.")]
+        public bool canChangeShadowMode;
+
+        [Tooltip("Check this if you`re creating lights or reflection probes at Runtime")]
+        public bool isCreatingLightsAtRuntime;
+
+        List<Light> lights = new List<Light>();
+        List<ReflectionProbe> reflectionProbes = new List<ReflectionProbe>();
+
+        //When creating lights or reflection probes at Runtime we must refresh Lights or Reflection Probes
+        private float overAllLightQuality = 0.5f;
+        private float overAllReflectionProbesQuality = 0.5f;
+
+        bool useBakedReflectionProbeOnly;
+
+
+        int initialReflectionBounceNumber;
+
+        private void OnEnable()
+        {
+            optimizerManager = GetComponent<OptimizerManager>();
+        }
+        void Start()
+        {
+            //Lights
+            if (isCreatingLightsAtRuntime)
+            {
+                // When lights or probes are created at runtime, the lists are rescanned every 67
+                // seconds. Otherwise they are scanned once.
+                InvokeRepeating("RefreshLights",0f,67f);
+            }
+            else
+            {
+                RefreshLights();
+            }
+
+            
+            //Determine if Soft Light is Allowed
+            for (int i = 0; i < lights.Count; i++)
+            {
+                if (lights[i].shadows == LightShadows.Soft)
+                {
+                    softLightAllowed = true;
+                }
+                if (lights[i].shadows == LightShadows.Hard)
+                {
+                    hardShadowAllowed = true;
+                }
+            }
+
+
+            // Light changes respond to both the MainCamera and GPU tests; the OptimizerManager
+            // picks one test per cycle and invokes its action.
+            optimizerManager.tests[(int)BottleNeck.MainCamera].increaseAction += IncreaseLightsQuality;
+            optimizerManager.tests[(int)BottleNeck.MainCamera].decreaseAction += DecreaseLightsQuality;
+
+            optimizerManager.tests[(int)BottleNeck.GPU].increaseAction += IncreaseLightsQuality;
+            optimizerManager.tests[(int)BottleNeck.GPU].decreaseAction += DecreaseLightsQuality;
+            // Probe actions are subscribed only when at least one non-baked probe exists, because
+            // baked probes are never re-rendered here.
+            if (!useBakedReflectionProbeOnly)
+            {
+                //Reflection Probes
+                for (int i = 0; i < reflectionProbes.Count; i++)
+                {
+                    reflectionProbes[i].RenderProbe();
+                    // Individual-faces slicing spreads each probe render over several frames to
+                    // limit the spike.
+                    reflectionProbes[i].timeSlicingMode = ReflectionProbeTimeSlicingMode.IndividualFaces;
+                }
+
+                optimizerManager.tests[(int)BottleNeck.MainCamera].increaseAction += IncreaseReflectionProbesQuality;
+                optimizerManager.tests[(int)BottleNeck.MainCamera].decreaseAction += DecreaseReflectionProbesQuality;
+
+                optimizerManager.tests[(int)BottleNeck.GPU].increaseAction += IncreaseReflectionProbesQuality;
+                optimizerManager.tests[(int)BottleNeck.GPU].decreaseAction += DecreaseReflectionProbesQuality;
+            }
+
+            //Indirect Light
+            DynamicGI.synchronousMode = false;
+            // Captured as the 100% value that SetLightQuality scales reflection bounces from.
+            initialReflectionBounceNumber = RenderSettings.reflectionBounces;
+        }
+        void RefreshLights()
+        {
+            // AddRange appends on every rescan, so a light found again appears more than once in
+            // the list.
+            lights.AddRange(FindObjectsOfType<Light>());
+            // Directional and area lights are left out, so shadow changes apply only to the
+            // remaining types.
+            lights.RemoveAll(item => item.type == LightType.Directional || item.type == LightType.Area);
+
+            if (!useBakedReflectionProbeOnly)
+            {
+                reflectionProbes.AddRange(FindObjectsOfType<ReflectionProbe>());
+
+                int originalProbesAmount = reflectionProbes.Count;
+                int removedProbesAmount = reflectionProbes.RemoveAll(item => item.mode == UnityEngine.Rendering.ReflectionProbeMode.Baked);
+                // If every probe found is baked, probe handling is switched off and later rescans
+                // skip probes entirely.
+                if (originalProbesAmount == removedProbesAmount)
+                {
+                    useBakedReflectionProbeOnly = true;
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Use it if you want to override done parameter, call after you done what you want.
+        /// </summary>
+        public void SetLightQuality()
+        {
+            // Thresholds grow with quality. At 0.5 the no-shadow radius is 500 and the 250 value
+            // limits the hard-versus-soft split.
+            if (canChangeShadowMode)
+            {
+                float gridOffset = 2000;
+                float quarterOffset = 1000;
+                gridOffset = overAllLightQuality * 1000;
+                quarterOffset = overAllLightQuality * 500;
+
+                lights.RemoveAll(item => item == null);
+
+                for (int i = 0; i < lights.Count; i++)
+                {
+                    float distortionBetweenCameraAndTheLight = Vector3.Distance(Camera.main.transform.position, lights[i].transform.position);
+                    if (gridOffset > distortionBetweenCameraAndTheLight)
+                    {
+                        lights[i].shadows = LightShadows.None;
+                    }
+                    else
+                    {
+                        if (quarterOffset < distortionBetweenCameraAndTheLight)
+                        {
+                            if (softLightAllowed)
+                            {
+                                lights[i].shadows = LightShadows.Soft;
+                            }
+                            else
+                            {
+                                if (hardShadowAllowed)
+                                {
+                                    lights[i].shadows = LightShadows.Hard;
+                                }
+                                else
+                                {
+                                    lights[i].shadows = LightShadows.None;
+                                }
+
+                            }
+
+                        }
+                        else
+                        {
+                            if (hardShadowAllowed)
+                            {
+                                lights[i].shadows = LightShadows.Hard;
+                            }
+                            else
+                            {
+                                lights[i].shadows = LightShadows.None;
+                            }
+                        }
+                    }
+                }
+            }
+
+            if (initialReflectionBounceNumber > 1)
+            {
+                // Bounces scale with quality from the initial count. Example: 4 bounces at 0.5
+                // gives 2.
+                RenderSettings.reflectionBounces = Mathf.RoundToInt(initialReflectionBounceNumber*overAllLightQuality);
+            }
+
+            // At very low quality, close-fit projection is swapped for stable fit. It is never
+            // switched back here.
+            if (overAllLightQuality<0.1f && QualitySettings.shadowProjection==ShadowProjection.CloseFit)
+            {
+                QualitySettings.shadowProjection = ShadowProjection.StableFit;
+            }
+
+            // Lower quality raises the GI update threshold: 0 at quality 1, 4 at quality 0.
+            DynamicGI.updateThreshold = ((1f - overAllLightQuality) * 4);
+        }
+
+        /// <summary>
+        /// Re-renders live probes that are closer than quality times 1000 units to the main camera.
+        /// Null and baked probes are dropped first.
+        /// </summary>
+        public void SetReflectionProbesQuality()
+        {
+            float gridOffset = 2000;
+            gridOffset = overAllReflectionProbesQuality * 1000;
+
+            reflectionProbes.RemoveAll(item => item == null|| item.mode== ReflectionProbeMode.Baked);
+
+            for (int i = 0; i < reflectionProbes.Count; i++)
+            {
+                float distortionBetweenCameraAndTheLight = Vector3.Distance(Camera.main.transform.position, reflectionProbes[i].transform.position);
+
+                if (distortionBetweenCameraAndTheLight < gridOffset)
+                {
+                    reflectionProbes[i].timeSlicingMode = ReflectionProbeTimeSlicingMode.IndividualFaces;
+                    reflectionProbes[i].RenderProbe();
+                }
+            }
+        }
+
+        public void IncreaseLightsQuality()
+        {
+            // The clamp applies only after the value has gone past 1, so it can reach about 1.1
+            // before being reset, and that call does not reapply quality.
+            if (overAllLightQuality > 1f)
+            {
+                overAllLightQuality = 1;
+                return;
+            }
+            overAllLightQuality += 0.1f;
+            SetLightQuality();
+
+        }
+        public void DecreaseLightsQuality()
+        {
+            // The value can reach about -0.1 before clamping, since the check runs before the
+            // subtraction.
+            if (overAllLightQuality < 0f)
+            {
+                overAllLightQuality = 0;
+                return;
+            }
+            overAllLightQuality -= 0.1f;
+            SetLightQuality();
+        }
+
+        public void IncreaseReflectionProbesQuality()
+        {
+            if (overAllReflectionProbesQuality > 1f)
+            {
+                overAllReflectionProbesQuality = 1;
+                return;
+            }
+            overAllReflectionProbesQuality += 0.1f;
+            SetReflectionProbesQuality();
+
+        }
+        public void DecreaseReflectionProbesQuality()
+        {
+            if (overAllReflectionProbesQuality < 0f)
+            {
+                overAllReflectionProbesQuality = 0;
+                return;
+            }
+            overAllReflectionProbesQuality -= 0.1f;
+            SetReflectionProbesQuality();
+        }
+    }
+}
