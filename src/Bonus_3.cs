@@ -225,14 +225,14 @@ public class Bonus_3 : MonoBehaviour
 	private GameObject principal;
 
 	/// <summary>
-	/// Swaps each slot with a slot picked by Random.Range(1, Count); the int overload excludes its
-	/// upper bound, so with 11 entries the partner index is 1 to 10.
+	/// Swaps each slot with a slot picked by Random.Range(i, Count), itself or a later one; the int
+	/// overload excludes its upper bound, so every order of the 11 entries is equally likely.
 	/// </summary>
 	private static void embaralhar(ArrayList lista)
 	{
 		for (int i = 0; i <= lista.Count - 1; i++)
 		{
-			int num = UnityEngine.Random.Range(1, lista.Count);
+			int num = UnityEngine.Random.Range(i, lista.Count);
 			var obj = lista[i];
 			lista[i] = lista[num];
 			lista[num] = obj;
@@ -2167,7 +2167,6 @@ public class Bonus_3 : MonoBehaviour
 			Audio.som_ME_Bonus_1_5x();
 			break;
 		}
-		Audio.som_ME_Bonus_1_1x();
 		yield return new UnityEngine.WaitForSeconds(duration);
 		// The credit is applied only here, and each call adds valorGanhou again.
 		ManagerSlot.total_pago += valorGanhou;

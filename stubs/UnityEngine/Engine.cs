@@ -37,6 +37,7 @@ namespace UnityEngine
             PhysicsStep = null; FrameUpdate = null;
             Time.Reset(); Input.Reset(); PlayerPrefs.Reload();
             SceneManagement.SceneManager.Reset();
+            QualitySettings.Reset(); RenderSettings.Reset(); DynamicGI.Reset(); Physics2D.Reset(); GUILayout.Reset();
         }
 
         internal static void BuildScene(string name)
@@ -51,7 +52,9 @@ namespace UnityEngine
         {
             SceneManagement.SceneManager.LoadPending();
             Time.BeginFrame();
+            GUILayout.BeginFrame();
             Input.BeginFrame();
+            Physics2D.Simulate(Time.deltaTime);
             PhysicsStep?.Invoke();
             foreach (var b in Behaviours().Where(b => !b.started).ToList())
             {

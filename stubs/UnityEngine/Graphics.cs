@@ -34,10 +34,13 @@ namespace UnityEngine
         public void Apply() { }
     }
 
-    public class Material : Object
+    public partial class Material : Object
     {
+        readonly System.Collections.Generic.Dictionary<string, Vector2> offsets = new System.Collections.Generic.Dictionary<string, Vector2>();
         public Color color { get; set; } = Color.white;
         public Texture mainTexture { get; set; }
+        public void SetTextureOffset(string property, Vector2 offset) => offsets[property] = offset;
+        public Vector2 GetTextureOffset(string property) => offsets.TryGetValue(property, out var o) ? o : Vector2.zero;
     }
 
     public partial class Renderer : Component
@@ -50,6 +53,8 @@ namespace UnityEngine
         public int sortingOrder { get; set; }
         public bool isVisible => enabled && gameObject.activeInHierarchy;
     }
+
+    public class MeshRenderer : Renderer { }
 
     public class SpriteRenderer : Renderer
     {
@@ -102,6 +107,7 @@ namespace UnityEngine
         public float volume { get; set; } = 1f;
         public bool mute { get; set; }
         public bool isPlaying { get; private set; }
+        public bool playOnAwake { get; set; } = true;
         public void Play()
         {
             isPlaying = clip != null;

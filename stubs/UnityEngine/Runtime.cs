@@ -24,7 +24,7 @@ namespace UnityEngine
         public static float realtimeSinceStartup => unscaledTime;
         public static int frameCount { get; private set; }
         internal static void BeginFrame() { frameCount++; time += deltaTime; unscaledTime += step; }
-        internal static void Reset() { time = 0; unscaledTime = 0; frameCount = 0; timeScale = 1f; }
+        internal static void Reset() { time = 0; unscaledTime = 0; frameCount = 0; timeScale = 1f; fixedDeltaTime = 0.02f; maximumDeltaTime = 0.3333333f; }
     }
 
     public enum KeyCode { None, A, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z, Space, Return, Escape }

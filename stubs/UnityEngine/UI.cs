@@ -18,12 +18,24 @@ namespace UnityEngine.Events
     }
 }
 
+namespace UnityEngine
+{
+    public static class TouchScreenKeyboard
+    {
+        public static bool hideInput { get; set; }
+    }
+}
+
 namespace UnityEngine.UI
 {
     public class Graphic : Behaviour
     {
         public virtual Color color { get; set; } = Color.white;
         public Material material { get; set; }
+        public void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) =>
+            color = new Color(color.r, color.g, color.b, alpha);
+        public void CrossFadeColor(Color target, float duration, bool ignoreTimeScale, bool useAlpha) =>
+            color = useAlpha ? target : new Color(target.r, target.g, target.b, color.a);
     }
 
     public class Text : Graphic
@@ -56,6 +68,7 @@ namespace UnityEngine.UI
         public string text { get; set; } = "";
         public Text textComponent { get; set; }
         public bool isFocused => current == this;
+        public int selectionFocusPosition { get; set; }
         public void ActivateInputField() => Select();
     }
 }

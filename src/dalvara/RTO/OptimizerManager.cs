@@ -39,7 +39,7 @@ namespace dalvara.RTO
         {
             // Loops to Capacity rather than Count because the list starts empty. Re-enabling adds
             // five more tests each time.
-            for (int i = 0; i < tests.Capacity; i++)
+            for (int i = 0; i < 5; i++)
             {
                 tests.Add(new BottleneckTest((BottleNeck)i));
             }

@@ -1,0 +1,104 @@
+// The console program that plays the engine's part: it opens the "Slot" scene, runs the frames with a
+// fixed time step and reads the player's commands, one a line, from standard input.
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+namespace SlotHost
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            Debug.Sink = s => Console.Error.WriteLine(s);
+            Start();
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                if (line.Trim() == "quit") break;
+                var output = Execute(line);
+                if (output.Length > 0) Console.Write(output);
+            }
+            Stop();
+            return 0;
+        }
+
+        /// <summary>Starts the program: the scenes are registered and "Slot" comes up.</summary>
+        public static void Start()
+        {
+            Engine.Reset();
+            Scenes.Register();
+            SceneManager.LoadScene("Slot");
+            Engine.Step();
+        }
+
+        /// <summary>Ends the program as Unity does on quit: PlayerPrefs are written.</summary>
+        public static void Stop() => PlayerPrefs.Save();
+
+        public static void RunFrames(int n)
+        {
+            for (int i = 0; i < n; i++) Engine.Step();
+        }
+
+        public static void Wait(float seconds) => RunFrames(Math.Max(1, (int)Math.Round(seconds / Time.step)));
+
+        /// <summary>Runs one command line and returns what it prints.</summary>
+        public static string Execute(string line)
+        {
+            var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length == 0 || parts[0].StartsWith("#")) return "";
+            try
+            {
+                switch (parts[0])
+                {
+                    case "call": return Call(parts[1], parts.Length > 2 ? parts[2] : null);
+                    case "key":
+                        Input.Press((KeyCode)Enum.Parse(typeof(KeyCode), parts[1], true));
+                        RunFrames(2);
+                        return "";
+                    case "type": return Type(parts[1], parts.Length > 2 ? parts[2] : "");
+                    case "wait": Wait(float.Parse(parts[1], CultureInfo.InvariantCulture)); return "";
+                    case "scene": SceneManager.LoadScene(parts[1]); RunFrames(2); return "";
+                    case "show": return ScreenReport.Show();
+                    default: return "unknown command: " + parts[0] + "\n";
+                }
+            }
+            catch (Exception e) when (!(e is TargetInvocationException))
+            {
+                return "error: " + e.Message + "\n";
+            }
+        }
+
+        static string Call(string name, string arg)
+        {
+            foreach (var b in Engine.AllObjects.Where(o => o.activeInHierarchy).SelectMany(o => o.GetComponents<MonoBehaviour>()))
+            {
+                var m = b.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public)
+                    .FirstOrDefault(x => x.Name == name && x.GetParameters().Length == (arg == null ? 0 : 1));
+                if (m == null || !b.isActiveAndEnabled) continue;
+                object[] args = arg == null ? null : new[] { Convert.ChangeType(arg, m.GetParameters()[0].ParameterType, CultureInfo.InvariantCulture) };
+                try { m.Invoke(b, args); }
+                catch (TargetInvocationException e) { return "error: " + e.InnerException + "\n"; }
+                RunFrames(1);
+                return "";
+            }
+            return "no component of this scene has a method " + name + "\n";
+        }
+
+        static string Type(string objectName, string text)
+        {
+            var field = Engine.AllObjects.Where(o => o.name == objectName && o.activeInHierarchy)
+                .Select(o => o.GetComponent<InputField>()).FirstOrDefault(f => f != null);
+            if (field == null) return "no input field on an object named " + objectName + "\n";
+            field.text = text;
+            RunFrames(1);
+            return "";
+        }
+    }
+}
