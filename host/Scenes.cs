@@ -8,7 +8,7 @@ using static SlotHost.SceneBuilder;
 
 namespace SlotHost
 {
-    public static class Scenes
+    public static partial class Scenes
     {
         /// <summary>The folder under Resources where the scene manager's configuration lies.</summary>
         public const string ConfigurationFolder = "SceneManager";
@@ -26,6 +26,10 @@ namespace SlotHost
             });
             SMSceneManager.ConfigurationLoader = () => SMSceneConfigurationLoader.LoadActiveConfiguration(ConfigurationFolder);
             Engine.RegisterScene("Slot", Slot);
+            Engine.RegisterScene("Configuracao", Configuracao);
+            Engine.RegisterScene("bonus_3", Bonus3);
+            Engine.RegisterScene("bonus_4", Bonus4);
+            Engine.RegisterScene("Tabela", Tabela);
         }
 
         static void Slot()
@@ -58,6 +62,12 @@ namespace SlotHost
             principal.intMinimoAPagar = 1;
             principal.intValorMinimoConcorrerJogadaGratisEAcumulado = 20;
             Fill(principal);
+            // what a panel shows lies inside it
+            Under(principal.Leitura, principal.qrCode, principal.txtcontador_maquina, principal.txtcontador_entrada,
+                principal.txtcontador_saida, principal.txtcontador_saida_acumulado, principal.txtcontador_contador);
+            Under(principal.PainelPagamento, principal.txtValorAPagar, principal.txtCreditoValorPagar);
+            Under(principal.PainelJogadaGratis, principal.txtJogadaGratis1X, principal.txtJogadaGratis2X,
+                principal.txtJogadaGratis3X, principal.txtJogadaGratis5X);
             // the panels that the code opens start closed
             Panels(principal.ajuda_1, principal.ajuda_2, principal.ajuda_3, principal.Leitura, principal.PainelPagamento,
                 principal.telaCredito, principal.PainelJogadaGratis, principal.ButtonAuto, principal.AnimacaoBonus);
@@ -66,8 +76,17 @@ namespace SlotHost
 
             var audio = Root("Audio");
             audio.AddComponent<Audio>();
-            Activate(slot, audio);
+            var optimizer = Root("Optimizer");
+            AddOptimizer(optimizer);
+            var others = Root("Others");
+            AddOtherBehaviours(others);
+            Activate(slot, audio, optimizer, others);
         }
+
+        /// <summary>The run-time optimizer's components (Scenes.Optimizer.cs).</summary>
+        static partial void AddOptimizer(GameObject root);
+        /// <summary>The behaviours of "Slot" that Principal does not reference (Scenes.Others.cs).</summary>
+        static partial void AddOtherBehaviours(GameObject root);
 
         /// <summary>The panels that "show" lists when they are open; they start closed.</summary>
         public static readonly System.Collections.Generic.List<GameObject> PanelObjects = new System.Collections.Generic.List<GameObject>();
@@ -76,6 +95,11 @@ namespace SlotHost
         {
             foreach (var p in panels) p.SetActive(false);
             PanelObjects.AddRange(panels);
+        }
+
+        static void Under(GameObject panel, params Component[] parts)
+        {
+            foreach (var c in parts) c.transform.SetParent(panel.transform, false);
         }
 
         static T Filled<T>(GameObject parent, string name) where T : Component

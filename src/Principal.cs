@@ -409,6 +409,9 @@ public partial class Principal : MonoBehaviour
             // Only the first instance registers itself; any later copy is destroyed so the scene
             // keeps one main screen alive across loads.
             ManagerSlot.Principal = GAME_SLOT;
+            // The first start of the main screen restores the saved game state.
+            LoadInformation.loadInformation();
+            LoadInformation.loadMT();
         }
         else if (ManagerSlot.Principal != this)
         {
