@@ -39,7 +39,7 @@ namespace SlotHost
         }
 
         /// <summary>Ends the program as Unity does on quit: PlayerPrefs are written.</summary>
-        public static void Stop() => PlayerPrefs.Save();
+        public static void Stop() => Engine.Quit();
 
         public static void RunFrames(int n)
         {
@@ -66,6 +66,7 @@ namespace SlotHost
                     case "wait": Wait(float.Parse(parts[1], CultureInfo.InvariantCulture)); return "";
                     case "scene": SceneManager.LoadScene(parts[1]); RunFrames(2); return "";
                     case "show": return ScreenReport.Show();
+                    case "screenshot": return Screenshot(parts[1]);
                     default: return "unknown command: " + parts[0] + "\n";
                 }
             }
@@ -89,6 +90,17 @@ namespace SlotHost
                 return "";
             }
             return "no component of this scene has a method " + name + "\n";
+        }
+
+        /// <summary>Nothing in the game takes a screenshot: the host starts SRDebugger's capture on a
+        /// behaviour of the scene and writes the PNG bytes it keeps to the file.</summary>
+        static string Screenshot(string file)
+        {
+            Engine.AllObjects.SelectMany(o => o.GetComponents<MonoBehaviour>()).First(b => b.isActiveAndEnabled)
+                .StartCoroutine(SRDebugger.Internal.BugReportScreenshotUtil.ScreenshotCaptureCo());
+            RunFrames(1);
+            File.WriteAllBytes(file, SRDebugger.Internal.BugReportScreenshotUtil.ScreenshotData);
+            return "";
         }
 
         static string Type(string objectName, string text)

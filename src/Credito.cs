@@ -19,7 +19,7 @@ public class Credito : MonoBehaviour {
 	public GameObject telaCredito;	//mesmo objeto que Principal.telaCredito
 
 	void Awake () {
-		the = this;
+		if (the == null) the = this;
 		// The flag is static, so a screen left open when the scene was unloaded must not keep it.
 		creditando = false;
 		if (telaCredito == null) {

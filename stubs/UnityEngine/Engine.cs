@@ -31,13 +31,20 @@ namespace UnityEngine
         /// <summary>Destroys every object and forgets all state, as a fresh start of the program would.</summary>
         public static void Reset()
         {
-            PlayerPrefs.Save();
-            foreach (var go in Objects.ToList()) DestroyNow(go);
+            Quit();
             Objects.Clear(); coroutines.Clear(); invokes.Clear(); destroyQueue.Clear();
             PhysicsStep = null; FrameUpdate = null;
-            Time.Reset(); Input.Reset(); PlayerPrefs.Reload();
+            Time.Reset(); Input.Reset(); PlayerPrefs.Reload(); Resources.Reset();
             SceneManagement.SceneManager.Reset();
             QualitySettings.Reset(); RenderSettings.Reset(); DynamicGI.Reset(); Physics2D.Reset(); GUILayout.Reset();
+        }
+
+        /// <summary>Ends the program as Unity does on quit: every object is destroyed (OnDestroy runs)
+        /// and PlayerPrefs are written.</summary>
+        public static void Quit()
+        {
+            foreach (var go in Objects.ToList()) DestroyNow(go);
+            PlayerPrefs.Save();
         }
 
         internal static void BuildScene(string name)

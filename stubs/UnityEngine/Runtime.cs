@@ -109,6 +109,8 @@ namespace UnityEngine
         static readonly Dictionary<string, List<Object>> registered = new Dictionary<string, List<Object>>();
         static readonly Dictionary<string, Type> folderTypes = new Dictionary<string, Type>();
 
+        internal static void Reset() { registered.Clear(); folderTypes.Clear(); }
+
         /// <summary>The host registers an asset under a folder, for LoadAll and Load.</summary>
         public static void Register(string folder, Object asset)
         {
