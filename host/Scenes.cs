@@ -75,7 +75,8 @@ namespace SlotHost
             credito.telaCredito = principal.telaCredito;
 
             var audio = Root("Audio");
-            audio.AddComponent<Audio>();
+            // back from another scene the first Audio is still there (DontDestroyOnLoad): no second copy
+            if (ManagerSlot.audio == null) audio.AddComponent<Audio>();
             var optimizer = Root("Optimizer");
             AddOptimizer(optimizer);
             var others = Root("Others");

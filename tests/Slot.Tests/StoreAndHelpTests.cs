@@ -7,6 +7,13 @@ namespace Slot.Tests
 {
     public class StoreAndHelpTests
     {
+        static void BuyNoAdsPaid()
+        {
+            StandardPurchasingModule.AnswerPaidForTests = true;
+            try { Game.Run("call buyProductNoAds"); }
+            finally { StandardPurchasingModule.AnswerPaidForTests = false; }
+        }
+
         [Fact]
         public void BuyingNoAdsIsAnsweredUnpaidByDefault()
         {
@@ -23,16 +30,23 @@ namespace Slot.Tests
         {
             Game.Start();
             Ez.Ads.EzAds.BannerHidden = false;
-            StandardPurchasingModule.AnswerPaidForTests = true;
-            try { Game.Run("call buyProductNoAds"); }
-            finally { StandardPurchasingModule.AnswerPaidForTests = false; }
+            BuyNoAdsPaid();
             Assert.Equal(1, PlayerPrefs.GetInt("BUY_NO_ADS"));
             Assert.True(Ez.Ads.EzAds.BannerHidden);
             Assert.Contains("open: telaCredito", Game.Run("show"));
         }
 
         [Fact]
-        public void TabelaShowsFivePagesWithKeyTAndThenGoesBackToSlot()
+        public void TheCreditScreenOfAPaidPurchaseOpensAfterAVisitToAnotherScene()
+        {
+            Game.Start();
+            Game.Run("scene Tabela", "scene Slot");
+            BuyNoAdsPaid();
+            Assert.Contains("open: telaCredito", Game.Run("show"));
+        }
+
+        [Fact]
+        public void TabelaShowsFivePagesWithKeyTAndThenGoesBackToOneMainScreen()
         {
             Game.Start();
             Game.Run("key P", "scene Tabela");
@@ -44,14 +58,28 @@ namespace Slot.Tests
                 Assert.Equal(0f, pages[page].transform.localPosition.x);
                 Game.Run("key T");
             }
-            Game.Run("wait 1");
+            Game.Run("wait 1", "call btnAposta");
             Assert.Contains("scene: Slot   screen: Principal", Game.Run("show"));
             Assert.Single(Object.FindObjectsOfType<Principal>());
-            StandardPurchasingModule.AnswerPaidForTests = true;
-            try { Game.Run("call buyProductNoAds"); }
-            finally { StandardPurchasingModule.AnswerPaidForTests = false; }
-            Assert.Contains("open: telaCredito", Game.Run("show"));
+            Assert.Equal(2, ManagerSlot.linha_aposta);
             Assert.Empty(Debug.Errors);
+        }
+
+        [Fact]
+        public void ReelStacksTheSymbolsOfTheFirstStripAndShowsTheirSprites()
+        {
+            Game.Start();
+            Game.Run("wait 0.1");
+            var reel = Game.Find<Reel>();
+            var strip = RodaBLL.Roda_1();
+            Assert.Equal(strip.Count, reel.listaSimbolosReel.Count);
+            for (int i = 0; i < strip.Count; i++)
+            {
+                var symbol = reel.listaSimbolosReel[i];
+                Assert.Equal(strip[i].id_roda.ToString(), symbol.name);
+                Assert.Equal(-2.4f * i, symbol.transform.localPosition.y, 3);
+                Assert.Same(reel.simbolosSprites[strip[i].id_Simbolo], symbol.GetComponent<SpriteRenderer>().sprite);
+            }
         }
     }
 }
