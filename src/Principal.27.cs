@@ -213,7 +213,7 @@ public partial class Principal : MonoBehaviour {
 						// and the wallet before total_acumulado is reset to acumuladoMinimo. If
 						// the reset moved up, the player would be paid the minimum instead of the
 						// jackpot.
-						transferirTotalAcumulado = 0;
+						transferirTotalAcumulado = ManagerSlot.total_acumulado;
 						
 						ManagerSlot.total_pago 				+= ManagerSlot.total_acumulado;//tbm para o grafico na animacao
 						ManagerSlot.total_pago_tranferir 	+= ManagerSlot.total_acumulado;//este acumula nao para 

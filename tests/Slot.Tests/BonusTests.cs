@@ -10,20 +10,19 @@ namespace Slot.Tests
         readonly ITestOutputHelper o;
         public BonusTests(ITestOutputHelper o) { this.o = o; }
 
-        [Fact]
-        public void Probe()
+        [Theory]
+        [InlineData("0.1", "1.9")]
+        [InlineData("0.1", "2.0")]
+        [InlineData("1.98", "3.3")]
+        public void Probe(string first, string gap)
         {
             Game.Start();
-            Game.Run("key P", "scene bonus_4", "wait 0.92", "key B");
-            for (int i = 0; i < 4; i++) Game.Run("wait 2.6", "key B");
-            Game.Run("wait 10");
-            var ps = Object.FindObjectsOfType<Principal>();
-            o.WriteLine("principals " + ps.Length + " tela " + ManagerSlot.telaAtual + " trans " + ManagerSlot.emTransicaoDeTela + " transf " + ManagerSlot.total_pago_tranferir + " bonus " + ManagerSlot.GanhouPremioBonus + " sorteio " + ManagerSlot.sorteioAndamento);
-            var p = ps[0];
-            foreach (var f in typeof(Principal).GetFields(System.Reflection.BindingFlags.Instance|System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public).Where(f => f.FieldType == typeof(bool) || f.Name.Contains("Transferencia")))
-                o.WriteLine(f.Name + "=" + f.GetValue(p));
-            o.WriteLine("errors: " + string.Join("\n", Debug.Errors.Distinct().Take(10)));
-            o.WriteLine("audios " + Object.FindObjectsOfType<Audio>().Length);
+            Game.Run("key P", "scene bonus_4", "wait " + first, "key B");
+            var b = Game.Find<Bonus_4>();
+            o.WriteLine("bar " + b.valorBarraForca);
+            for (int i = 0; i < 4; i++) { Game.Run("wait " + gap, "key B"); o.WriteLine("bar " + b.valorBarraForca + " shots " + b.contadorTiros + " hits " + b.acertos); }
+            Game.Run("wait 3");
+            o.WriteLine("hits " + b.acertos + " tiros " + b.contadorTiros + " errors " + Debug.Errors.Count + " " + string.Join("|", Debug.Errors.Select(e => e.Split('\n')[0] + e.Split('\n').ElementAtOrDefault(1)).Distinct()));
         }
     }
 }

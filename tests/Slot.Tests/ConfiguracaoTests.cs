@@ -1,26 +1,85 @@
-using System;
-using System.Linq;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace Slot.Tests
 {
     public class ConfiguracaoTests
     {
-        readonly ITestOutputHelper o;
-        public ConfiguracaoTests(ITestOutputHelper o) { this.o = o; }
+        /// <summary>From "Slot": opens the configuration, saves the password 4321 through the
+        /// password-change flow and authenticates with it.</summary>
+        static string Authenticated(params string[] more) => Game.Run("call TelaConfiguracao", "call trocarSenhaConfiguracao",
+            "type txtSenhaAntiga 4321", "type txtSenhaNova 4321", "call salvarNovaSenha", "type Senha 4321", "call autenticar") + Game.Run(more);
+
         [Fact]
-        public void Probe()
+        public void TheOperatorEditsTheSettingsBehindThePasswordAndGoesBackToTheSameMainScreen()
         {
             Game.Start();
-            Game.Run("key P", "call TelaConfiguracao", "wait 0.1");
-            o.WriteLine("in config: " + string.Join(",", Engine.AllObjects.Where(g => g.transform.parent == null).Select(g => g.name)));
-            Game.Run("call chama_tela_principal", "wait 0.1");
-            o.WriteLine("back: " + string.Join(",", Engine.AllObjects.Where(g => g.transform.parent == null).Select(g => g.name)));
-            o.WriteLine("principals " + UnityEngine.Object.FindObjectsOfType<Principal>().Length + " credito.the alive " + (Credito.the != null) + " audio " + UnityEngine.Object.FindObjectsOfType<Audio>().Length + " audio alive " + (ManagerSlot.audio != null));
-            o.WriteLine("errors: " + string.Join("\n", Debug.Errors));
-            o.WriteLine(Game.Run("call TelaCredito", "show"));
+            Game.Run("key P", "call btnAposta", "call btnLinha", "call TelaConfiguracao", "call trocarSenhaConfiguracao",
+                "type txtSenhaAntiga 4321", "type txtSenhaNova 4321", "call salvarNovaSenha", "type Senha 1111", "call autenticar");
+            Assert.Contains("Mensagem: Digite  a senha correta.", Game.Run("show"));
+            Assert.StartsWith("no input field", Game.Run("type NomeMaquina AB12"));
+
+            Assert.Contains("textoEntrada: 100", Game.Run("type Senha 4321", "call autenticar", "show"));
+            Game.Run("type NomeMaquina ab12", "type Acumulado 5000", "type AcumuladoMaximo 90000", "call salvar");
+
+            Assert.Contains("scene: Slot", Game.Run("show"));
+            Assert.Equal(("AB12", 5000, 90000), (ManagerSlot.maquina, ManagerSlot.total_acumulado, ManagerSlot.acumuladoMaximo));
+            Assert.Single(Object.FindObjectsOfType<Principal>());
+            Assert.Single(Object.FindObjectsOfType<Audio>());
+            Assert.True(Credito.the != null);
+            Game.Run("call btnAposta");
+            Assert.Equal((100, 3, 2), (ManagerSlot.total_credito, ManagerSlot.linha_aposta, ManagerSlot.total_aposta));
+        }
+
+        [Fact]
+        public void ARestartKeepsCreditMetersBetJackpotSettingsPasswordAndTheGeneratorsState()
+        {
+            Game.Start();
+            Game.Run("key P", "call btnAposta", "call btnLinha", "key P", "call TelaLeitura", "call TelaLeitura");
+            Authenticated("type NomeMaquina AB12", "type Acumulado 5000", "call salvar");
+            SorteioRodasBLL.sorteio_70_normal();
+            uint next = MersenneTwister.proximo();
+
+            Game.Restart();
+            Assert.Equal((200, 200, 1), (ManagerSlot.total_credito, ManagerSlot.entrada, ManagerSlot.contador_leitura));
+            Assert.Equal((2, 2, 5000), (ManagerSlot.linha_aposta, ManagerSlot.total_aposta, ManagerSlot.total_acumulado));
+            Assert.Equal(("AB12", "4321"), (ManagerSlot.maquina, ManagerSlot.pwd));
+            Assert.Equal(next, MersenneTwister.proximo());
+        }
+
+        [Fact]
+        public void EachPasswordChangeSavesItsOwnPasswordOnlyWhenBothBoxesMatch()
+        {
+            Game.Start();
+            Authenticated("call trocarSenhaLanHouseDesbloqueio", "type txtSenhaAntiga 55", "type txtSenhaNova 56", "call salvarNovaSenha");
+            Assert.Contains("Mensagem: As senhas estão divergentes!!", Game.Run("show"));
+            Game.Run("type txtSenhaNova 55", "call salvarNovaSenha",
+                "call trocarSenhaLanHouseSaida", "type txtSenhaAntiga 77", "type txtSenhaNova 77", "call salvarNovaSenha");
+            Assert.Equal(("4321", "55", "77"), (PlayerPrefs.GetString("PWD"), PlayerPrefs.GetString("SENHA_DESBLOQUEIO"), PlayerPrefs.GetString("SENHA_DESBLOQUEIO_DESLIGAR")));
+        }
+
+        [Fact]
+        public void SalvarNeedsAFourCharacterNameAndEveryJackpotValue()
+        {
+            Game.Start();
+            Authenticated("type NomeMaquina ABCDE", "call salvar");
+            Assert.Contains("scene: Configuracao", Game.Run("show"));
+            Game.Run("type NomeMaquina AB12", "type AcumuladoMaximo", "call salvar");
+            Assert.Contains("Mensagem: Digite um valor válido no Acumulado Máximo", Game.Run("show"));
+            Assert.Equal(("XXXX", 200000), (PlayerPrefs.GetString("MAQUINA", "XXXX"), PlayerPrefs.GetInt("ACUMULADO_MAXIMO", 200000)));
+        }
+
+        [Fact]
+        public void ResetarZeroesTheMetersAndTheSettingsButKeepsTheCredit()
+        {
+            Game.Start();
+            Game.Run("key P", "call TelaLeitura", "call TelaLeitura");
+            Authenticated("type NomeMaquina AB12", "type AcumuladoMaximo 90000", "call salvar");
+            var screen = Authenticated("call Resetar", "show");
+            Assert.Contains("textoEntrada: 0", screen);
+            Assert.Contains("Mensagem: Dados zerados...", screen);
+            Assert.Equal((0, 0, "XXXX", 200000), (ManagerSlot.entrada, ManagerSlot.contador_leitura, ManagerSlot.maquina, ManagerSlot.acumuladoMaximo));
+            Assert.Equal(100, ManagerSlot.total_credito);
         }
     }
 }
