@@ -60,6 +60,7 @@ namespace SlotHost
             ArrayLengths["Principal.imageBtnAuto"] = 2;
             ArrayLengths["TextoInformativo.mensagens"] = 6;
             principal.intMinimoAPagar = 1;
+            principal.parametroTempoExibicaoTransferenciaValorPago = 1f;
             principal.intValorMinimoConcorrerJogadaGratisEAcumulado = 20;
             Fill(principal);
             // what a panel shows lies inside it
