@@ -92,6 +92,7 @@ namespace SlotHost
             if (typeof(Component).IsAssignableFrom(t))
             {
                 var comp = Child(owner.gameObject, name).AddComponent(t);
+                if (comp is UnityEngine.UI.Selectable button) button.image = comp.gameObject.AddComponent<UnityEngine.UI.Image>();
                 if (depth < 3) Fill(comp, depth + 1);
                 return comp;
             }

@@ -21,7 +21,7 @@ namespace SlotHost
             {
                 name = "SlotScenes",
                 activeConfiguration = true,
-                levels = new[] { "Slot", "bonus_3", "bonus_4", "Tabela" },
+                levels = new[] { "Slot", "bonus_3", "bonus_4", "Tabela", "Acumulado" },
                 screens = new[] { "Configuracao" },
             });
             SMSceneManager.ConfigurationLoader = () => SMSceneConfigurationLoader.LoadActiveConfiguration(ConfigurationFolder);
@@ -30,6 +30,7 @@ namespace SlotHost
             Engine.RegisterScene("bonus_3", Bonus3);
             Engine.RegisterScene("bonus_4", Bonus4);
             Engine.RegisterScene("Tabela", Tabela);
+            Engine.RegisterScene("Acumulado", AcumuladoScene);
         }
 
         static void Slot()
@@ -48,6 +49,7 @@ namespace SlotHost
             animacaoBonus.TempoExecucao = 2f;
             principal.AnimacaoBonus = animacaoBonus.gameObject;
             principal.PainelAcumulado = Filled<AnimacaoAcumulado>(slot, "PainelAcumulado").gameObject;
+            principal.PainelAcumulado.AddComponent<ClipAcumulado>();
             principal.PainelBonusAnimacao = Filled<PainelBonus>(slot, "PainelBonusAnimacao").gameObject;
             var qr = Child(slot, "qrCode");
             qr.AddComponent<Renderer>();
@@ -104,6 +106,15 @@ namespace SlotHost
             foreach (var c in parts) c.transform.SetParent(panel.transform, false);
         }
 
+        /// <summary>The jackpot screen: it counts the won amount and goes back to "Slot".</summary>
+        static void AcumuladoScene()
+        {
+            var root = Root("Acumulado");
+            var acumulado = Filled<global::Acumulado>(root, "Acumulado");
+            acumulado.tempoTransferenciaValorPago = 0.02f;
+            Activate(root);
+        }
+
         static T Filled<T>(GameObject parent, string name) where T : Component
         {
             var c = Add<T>(parent, name);
@@ -117,7 +128,7 @@ namespace SlotHost
             var reel = Add<Rodilho>(parent, "Rodilho_" + id);
             reel.idRodilho = id;
             reel.SentidoAnimacao = Rodilho.tipoSentidoAnimacao.Baixo;
-            reel.velocidadeAnimacaoRodilho = 0.2f;
+            reel.velocidadeAnimacaoRodilho = 3f;
             reel.transform.localPosition = new Vector3(id * 2f, 0, 0);
             var slots = new[] { RodilhoStrip.TipoPosicao.Topo, RodilhoStrip.TipoPosicao.Meio, RodilhoStrip.TipoPosicao.Rodape };
             var strips = new RodilhoStrip[3];
@@ -149,6 +160,32 @@ namespace SlotHost
             reel.objetoRodilhoAnimacao = reel.Strip_B;
             reel.objetoRodilhoAnimacao_Script = strips[1];
             return reel;
+        }
+    }
+
+    /// <summary>
+    /// Stands in for the jackpot animation clip of PainelAcumulado, which the host has no clips
+    /// for: when VerificaAcertoAcumulado asks for the animation ("anima"), the animation runs
+    /// (animandoAcumulado) and the jackpot screen "Acumulado" opens; once that screen has gone back
+    /// to the main screen, the animation ends, and with it the spin.
+    /// </summary>
+    public class ClipAcumulado : MonoBehaviour
+    {
+        bool tocando;
+
+        void LateUpdate()
+        {
+            var anima = GetComponent<AnimacaoAcumulado>();
+            if (!tocando && anima.animacaoObjeto.GetBool("anima"))
+            {
+                tocando = anima.animandoAcumulado = true;
+                GameEnvironment.Instance.SceneManager.LoadLevel("Acumulado");
+            }
+            else if (tocando && ManagerSlot.telaAtual == ManagerSlot.tipoTela.Principal
+                && UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "Slot")
+            {
+                tocando = anima.animandoAcumulado = false;
+            }
         }
     }
 }

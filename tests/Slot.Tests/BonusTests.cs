@@ -12,9 +12,9 @@ namespace Slot.Tests
         {
             Game.Start();
             Game.Run("key P", "key G"); // credit 100, bet 2
-            Game.Find<Principal>().total_bonus = 3; // as the reels leave it on the first 3-symbol bonus
-            Game.Find<Principal>().alternaTelaBonus3Itens = 1;
-            Game.Run("scene bonus_3", "wait 2");
+            SpinTests.SpinOn(new[] { 2, 3, 2, 4, 2 }, new[] { 3, 4, 5, 6, 12 }, new[] { 12, 6, 5, 4, 3 });
+            Assert.True(Game.WaitFor(() => Game.Run("show").Contains("scene: bonus_3"), 20));
+            Game.Run("wait 2");
             var bonus = Game.Find<Bonus_3>();
             var pinguins = Object.FindObjectsOfType<PinguimSelecao>();
             Assert.Equal(new[] { 2, 2, 4, 4, 4, 20, 20, 20, 40, 40, 40 }, pinguins.Select(p => p.Valor).OrderBy(v => v));
@@ -22,19 +22,21 @@ namespace Slot.Tests
             Assert.Equal(3, pinguins.Count(p => p.ativado && p.Valor == bonus.valorGanhou));
             var screen = Game.Run("wait 9", "show");
             Assert.Contains("scene: Slot", screen);
-            Assert.Contains($"credit: {100 + bonus.valorGanhou} ", screen);
+            Assert.Contains($"credit: {98 + bonus.valorGanhou} ", screen);
         }
 
         [Fact]
         public void FiveHitsPayTheFiveSymbolRowsLastColumnTimesTheBetIntoTheCredit()
         {
             Game.Start();
-            Game.Run("key P", "key G", "scene bonus_4", "wait 0.92", "key B"); // bar about 2
-            Game.Find<Principal>().total_bonus = 5;
+            Game.Run("key P", "key G");
+            SpinTests.SpinOn(new[] { 2, 2, 2, 2, 2 }, new[] { 3, 4, 5, 6, 12 }, new[] { 12, 6, 5, 4, 3 });
+            Assert.True(Game.WaitFor(() => Game.Run("show").Contains("scene: bonus_4"), 20));
+            Game.Run("wait 0.92", "key B"); // bar about 2
             for (int i = 0; i < 4; i++) Game.Run("wait 2.6", "key B");
             var screen = Game.Run("wait 12", "show");
             Assert.Contains("scene: Slot", screen);
-            Assert.Contains("credit: 900 ", screen); // 100 + 400 x 2
+            Assert.Contains("credit: 898 ", screen); // 100 - 2 + 400 x 2
             Assert.Single(Object.FindObjectsOfType<Principal>());
         }
 

@@ -45,6 +45,13 @@ namespace Slot.Tests
 
         public static string Run(params string[] commands) => string.Concat(commands.Select(Program.Execute));
 
+        /// <summary>Runs frames until the condition holds, for at most that much game time.</summary>
+        public static bool WaitFor(Func<bool> condition, float seconds)
+        {
+            for (float t = 0; t < seconds && !condition(); t += 0.1f) Run("wait 0.1");
+            return condition();
+        }
+
         public static T Find<T>() where T : UnityEngine.Object => UnityEngine.Object.FindObjectOfType<T>();
     }
 }
