@@ -73,7 +73,7 @@ namespace SlotHost
                     for (int i = 0; i < n; i++) list.Add(Make(ft.GetGenericArguments()[0], c, f.Name + "_" + i, depth));
                     f.SetValue(c, list);
                 }
-                else if (IsFillable(ft) && current == null || (current is Object dead && dead == null && IsFillable(ft)))
+                else if (IsFillable(ft)) // empty, or a destroyed object
                     f.SetValue(c, Make(ft, c, f.Name, depth));
             }
         }

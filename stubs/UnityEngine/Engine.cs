@@ -19,8 +19,6 @@ namespace UnityEngine
         static readonly Dictionary<string, Action> sceneBuilders = new Dictionary<string, Action>();
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
-        /// <summary>Runs after the physics step of each frame (the Physics2D stand-in hooks in here).</summary>
-        public static event Action PhysicsStep;
         /// <summary>Runs once a frame, after the coroutines (tweens hook in here).</summary>
         public static event Action FrameUpdate;
 
@@ -33,10 +31,10 @@ namespace UnityEngine
         {
             Quit();
             Objects.Clear(); coroutines.Clear(); invokes.Clear(); destroyQueue.Clear();
-            PhysicsStep = null; FrameUpdate = null;
+            FrameUpdate = null;
             Time.Reset(); Input.Reset(); PlayerPrefs.Reload(); Resources.Reset();
             SceneManagement.SceneManager.Reset();
-            QualitySettings.Reset(); RenderSettings.Reset(); DynamicGI.Reset(); Physics2D.Reset(); GUILayout.Reset();
+            QualitySettings.Reset(); RenderSettings.Reset(); DynamicGI.Reset(); Physics2D.Reset(); GUILayout.BeginFrame();
         }
 
         /// <summary>Ends the program as Unity does on quit: every object is destroyed (OnDestroy runs)
@@ -62,19 +60,20 @@ namespace UnityEngine
             GUILayout.BeginFrame();
             Input.BeginFrame();
             Physics2D.Simulate(Time.deltaTime);
-            PhysicsStep?.Invoke();
-            foreach (var b in Behaviours().Where(b => !b.started).ToList())
+            // the behaviours of this frame; one made during it starts in the next
+            var behaviours = Behaviours();
+            foreach (var b in behaviours)
             {
                 if (!b.isActiveAndEnabled || b.started) continue;
                 b.started = true;
                 Call(b, "Start", null);
             }
-            foreach (var b in Behaviours()) if (b.started && b.isActiveAndEnabled) Call(b, "Update", null);
+            foreach (var b in behaviours) if (b.started && b.isActiveAndEnabled) Call(b, "Update", null);
             RunInvokes();
             RunCoroutines(w => !(w is WaitForEndOfFrame));
             FrameUpdate?.Invoke();
-            foreach (var b in Behaviours()) if (b.started && b.isActiveAndEnabled) Call(b, "LateUpdate", null);
-            foreach (var b in Behaviours()) if (b.started && b.isActiveAndEnabled) Call(b, "OnGUI", null);
+            foreach (var b in behaviours) if (b.started && b.isActiveAndEnabled) Call(b, "LateUpdate", null);
+            foreach (var b in behaviours) if (b.started && b.isActiveAndEnabled) Call(b, "OnGUI", null);
             RunCoroutines(w => w is WaitForEndOfFrame);
             RunDestroys();
             Input.EndFrame();

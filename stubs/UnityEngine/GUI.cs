@@ -8,35 +8,14 @@ namespace UnityEngine
     public static class GUILayout
     {
         static readonly List<string> drawn = new List<string>();
-        static int frame = -1;
 
         /// <summary>The labels drawn by OnGUI in the last frame, in the order drawn.</summary>
-        public static IReadOnlyList<string> Drawn
-        {
-            get { Stamp(); return drawn; }
-        }
+        public static IReadOnlyList<string> Drawn => drawn;
 
-        /// <summary>Forgets the last frame's labels. The engine may call it at the start of each frame;
-        /// without that, a list from an older frame is cleared when read or added to.</summary>
-        public static void BeginFrame()
-        {
-            drawn.Clear();
-            frame = Time.frameCount;
-        }
+        /// <summary>Forgets the last frame's labels; the engine calls it at the start of each frame.</summary>
+        internal static void BeginFrame() => drawn.Clear();
 
-        /// <summary>Forgets what was drawn (for Engine.Reset).</summary>
-        internal static void Reset() { drawn.Clear(); frame = -1; }
-
-        static void Stamp()
-        {
-            if (frame != Time.frameCount) BeginFrame();
-        }
-
-        public static void Label(string text)
-        {
-            Stamp();
-            drawn.Add(text);
-        }
+        public static void Label(string text) => drawn.Add(text);
 
         // Layout groups only arrange what is drawn; there is no screen to arrange on.
         public static void BeginVertical(string style) { }

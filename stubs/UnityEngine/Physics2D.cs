@@ -4,8 +4,7 @@
 // pushed out of the other solid colliders it entered (axis-aligned boxes; no bounce, no rotation);
 // and OnTriggerEnter2D(Collider2D other) is sent to both objects when two colliders start to overlap
 // (at least one a trigger, at least one with a Rigidbody2D), as Unity sends it.
-// The step runs from Engine.PhysicsStep (joined when the first body or collider is made, again after
-// Engine.Reset); the engine may instead call Physics2D.Simulate(Time.deltaTime) each frame itself.
+// The engine runs the step, Physics2D.Simulate(Time.deltaTime), at the start of each frame.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -103,39 +102,21 @@ namespace UnityEngine
         static readonly List<Rigidbody2D> bodies = new List<Rigidbody2D>();
         static readonly List<Collider2D> colliders = new List<Collider2D>();
         static readonly HashSet<(Collider2D, Collider2D)> touching = new HashSet<(Collider2D, Collider2D)>(new PairComparer());
-        static int lastFrame = -1;
 
         /// <summary>Back to a new program's state (for Engine.Reset).</summary>
         internal static void Reset()
         {
             gravity = new Vector2(0f, -9.81f);
             bodies.Clear(); colliders.Clear(); touching.Clear();
-            lastFrame = -1;
         }
 
-        internal static void Register(Rigidbody2D rb) { bodies.Add(rb); Hook(); }
-        internal static void Register(Collider2D c) { colliders.Add(c); Hook(); }
-
-        /// <summary>Joins the engine's physics step once (Engine.Reset drops every handler, and the next
-        /// scene's bodies join it again).</summary>
-        static void Hook()
-        {
-            if (Time.frameCount < lastFrame) lastFrame = -1; // the engine was reset
-            Engine.PhysicsStep -= FrameStep;
-            Engine.PhysicsStep += FrameStep;
-        }
-
-        static void FrameStep()
-        {
-            if (lastFrame == Time.frameCount) return; // the engine already ran this frame's step
-            Simulate(Time.deltaTime);
-        }
+        internal static void Register(Rigidbody2D rb) => bodies.Add(rb);
+        internal static void Register(Collider2D c) => colliders.Add(c);
 
         /// <summary>One step of the world: moves the bodies, separates solid colliders, sends
         /// OnTriggerEnter2D for the pairs that started to overlap.</summary>
         public static bool Simulate(float step)
         {
-            lastFrame = Time.frameCount;
             bodies.RemoveAll(b => b.destroyed);
             colliders.RemoveAll(c => c.destroyed);
 
@@ -224,7 +205,6 @@ namespace UnityEngine
         /// <summary>The first collider (enabled, on an active object, on a layer in the mask) that the circle touches.</summary>
         public static Collider2D OverlapCircle(Vector2 point, float radius, int layerMask = ~0)
         {
-            Hook();
             foreach (var c in colliders.ToList())
             {
                 if (!c.Live || (layerMask & (1 << c.gameObject.layer)) == 0) continue;
