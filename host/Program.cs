@@ -64,7 +64,11 @@ namespace SlotHost
                         return "";
                     case "type": return Type(parts[1], parts.Length > 2 ? parts[2] : "");
                     case "wait": Wait(float.Parse(parts[1], CultureInfo.InvariantCulture)); return "";
-                    case "scene": SceneManager.LoadScene(parts[1]); RunFrames(2); return "";
+                    case "scene":
+                        if (!OpenedByNothing.Contains(parts[1])) return "the game opens " + parts[1] + " by itself: it is not loaded by hand\n";
+                        SceneManager.LoadScene(parts[1]);
+                        RunFrames(2);
+                        return "";
                     case "show": return ScreenReport.Show();
                     case "screenshot": return Screenshot(parts[1]);
                     default: return "unknown command: " + parts[0] + "\n";
@@ -76,8 +80,23 @@ namespace SlotHost
             }
         }
 
+        /// <summary>The scenes that nothing in the game opens by itself: the only ones `scene` loads.</summary>
+        static readonly string[] OpenedByNothing = { "Tabela" };
+
+        /// <summary>Where a Button of the scene is wired to the method, the call presses it, and only while
+        /// it is shown; any other public method is called on the first active behaviour that has it.</summary>
         static string Call(string name, string arg)
         {
+            var wired = Engine.AllObjects.SelectMany(o => o.GetComponents<Button>())
+                .Where(b => Enumerable.Range(0, b.onClick.GetPersistentEventCount()).Any(i => b.onClick.GetPersistentMethodName(i) == name)).ToList();
+            if (wired.Count > 0)
+            {
+                var shown = wired.FirstOrDefault(b => b.gameObject.activeInHierarchy);
+                if (shown == null) return "no button for " + name + " is shown\n";
+                shown.onClick.Invoke();
+                RunFrames(1);
+                return "";
+            }
             foreach (var b in Engine.AllObjects.Where(o => o.activeInHierarchy).SelectMany(o => o.GetComponents<MonoBehaviour>()))
             {
                 var m = b.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public)

@@ -15,6 +15,10 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction a) => listeners.Remove(a);
         public void RemoveAllListeners() => listeners.Clear();
         public void Invoke() { foreach (var a in listeners.ToArray()) a(); }
+        // No script adds a listener: the ones there are the calls the host's builders wire, as the
+        // editor's persistent calls were.
+        public int GetPersistentEventCount() => listeners.Count;
+        public string GetPersistentMethodName(int index) => listeners[index].Method.Name;
     }
 }
 

@@ -44,11 +44,14 @@ namespace Slot.Tests
         public void FiveMissesPayNothing()
         {
             Game.Start();
-            Game.Run("key P", "scene bonus_4", "wait 0.1", "key B"); // bar below 0.6: short
+            Game.Run("key P");
+            SpinTests.SpinOn(new[] { 2, 2, 2, 2, 4 }, new[] { 3, 4, 5, 6, 12 }, new[] { 12, 6, 5, 4, 3 });
+            Assert.True(Game.WaitFor(() => Game.Run("show").Contains("scene: bonus_4"), 20));
+            Game.Run("wait 0.1", "key B"); // bar below 0.6: short
             for (int i = 0; i < 4; i++) Game.Run("wait 1.9", "key B");
             var screen = Game.Run("wait 12", "show");
             Assert.Contains("scene: Slot", screen);
-            Assert.Contains("credit: 100  bet: 1  lines: 1  total bet: 1  paid: 0 ", screen);
+            Assert.Contains("credit: 99  bet: 1  lines: 1  total bet: 1  paid: 0 ", screen);
         }
     }
 }

@@ -5,21 +5,21 @@ namespace Slot.Tests
 {
     public class ConfiguracaoTests
     {
-        /// <summary>From "Slot": opens the configuration, saves the password 4321 through the
-        /// password-change flow and authenticates with it.</summary>
-        static string Authenticated(params string[] more) => Game.Run("call TelaConfiguracao", "call trocarSenhaConfiguracao",
-            "type txtSenhaAntiga 4321", "type txtSenhaNova 4321", "call salvarNovaSenha", "type Senha 4321", "call autenticar") + Game.Run(more);
+        /// <summary>From "Slot": opens the configuration and authenticates with the password a new
+        /// machine starts with.</summary>
+        static string Authenticated(params string[] more) => Game.Run("call TelaConfiguracao", "type Senha <pwd>", "call autenticar") + Game.Run(more);
+
+        static readonly string[] NewPassword4321 = { "call trocarSenhaConfiguracao", "type txtSenhaAntiga 4321", "type txtSenhaNova 4321", "call salvarNovaSenha" };
 
         [Fact]
         public void TheOperatorEditsTheSettingsBehindThePasswordAndGoesBackToTheSameMainScreen()
         {
             Game.Start();
-            Game.Run("key P", "call btnAposta", "call btnLinha", "call TelaConfiguracao", "call trocarSenhaConfiguracao",
-                "type txtSenhaAntiga 4321", "type txtSenhaNova 4321", "call salvarNovaSenha", "type Senha 1111", "call autenticar");
+            Game.Run("key P", "call btnAposta", "call btnLinha", "call TelaConfiguracao", "type Senha 1111", "call autenticar");
             Assert.Contains("Mensagem: Digite  a senha correta.", Game.Run("show"));
             Assert.StartsWith("no input field", Game.Run("type NomeMaquina AB12"));
 
-            Assert.Contains("textoEntrada: 100", Game.Run("type Senha 4321", "call autenticar", "show"));
+            Assert.Contains("textoEntrada: 100", Game.Run("type Senha <pwd>", "call autenticar", "show"));
             Game.Run("type NomeMaquina ab12", "type Acumulado 5000", "type AcumuladoMaximo 90000", "call salvar");
 
             Assert.Contains("scene: Slot", Game.Run("show"));
@@ -36,7 +36,8 @@ namespace Slot.Tests
         {
             Game.Start();
             Game.Run("key P", "call btnAposta", "call btnLinha", "key P", "call TelaLeitura", "call TelaLeitura");
-            Authenticated("type NomeMaquina AB12", "type Acumulado 5000", "call salvar");
+            Authenticated(NewPassword4321);
+            Game.Run("type NomeMaquina AB12", "type Acumulado 5000", "call salvar");
             SorteioRodasBLL.sorteio_70_normal();
             uint next = MersenneTwister.proximo();
 
@@ -51,7 +52,8 @@ namespace Slot.Tests
         public void EachPasswordChangeSavesItsOwnPasswordOnlyWhenBothBoxesMatch()
         {
             Game.Start();
-            Authenticated("call trocarSenhaLanHouseDesbloqueio", "type txtSenhaAntiga 55", "type txtSenhaNova 56", "call salvarNovaSenha");
+            Authenticated(NewPassword4321);
+            Game.Run("call trocarSenhaLanHouseDesbloqueio", "type txtSenhaAntiga 55", "type txtSenhaNova 56", "call salvarNovaSenha");
             Assert.Contains("Mensagem: As senhas estão divergentes!!", Game.Run("show"));
             Game.Run("type txtSenhaNova 55", "call salvarNovaSenha",
                 "call trocarSenhaLanHouseSaida", "type txtSenhaAntiga 77", "type txtSenhaNova 77", "call salvarNovaSenha");

@@ -40,7 +40,9 @@ namespace Slot.Tests
         public void TheCreditScreenOfAPaidPurchaseOpensAfterAVisitToAnotherScene()
         {
             Game.Start();
-            Game.Run("scene Tabela", "scene Slot");
+            Game.Run("scene Tabela");
+            for (int page = 0; page < 5; page++) Game.Run("wait 2", "key T");
+            Game.Run("wait 1");
             BuyNoAdsPaid();
             Assert.Contains("open: telaCredito", Game.Run("show"));
         }
