@@ -3,8 +3,7 @@ using UnityEngine;
 /// <summary>
 /// The credit screen. Principal.TelaCredito and IapManager (after the "no ads" purchase) open it
 /// through Credito.the.abrirTelaCredito(). While telaCredito is shown every button of Principal is
-/// blocked, so the screen is left with fecharTelaCredito() (its close button) or the Escape key
-/// (the Android back key).
+/// blocked, so the screen is left with fecharTelaCredito() (its close button).
 /// </summary>
 public class Credito : MonoBehaviour {
 
@@ -24,13 +23,6 @@ public class Credito : MonoBehaviour {
 		creditando = false;
 		if (telaCredito == null) {
 			telaCredito = gameObject;
-		}
-	}
-
-	// Update is called once per frame
-	void Update () {
-		if (Input.GetKeyDown(KeyCode.Escape) && telaCredito.activeInHierarchy) {
-			fecharTelaCredito();
 		}
 	}
 

@@ -14,12 +14,6 @@ public class FlagTerminouAnimacaoPinguinBonus : MonoBehaviour {
 
 	float tempAnimacao;
 
-	void Awake () {
-		if (animacaoPinguin == null) {
-			animacaoPinguin = GetComponent<Animator>();
-		}
-	}
-
 	void OnEnable () {
 		// Turning the object off and on restarts the animation, so it has not finished yet.
 		terminou = false;

@@ -53,7 +53,13 @@ public class ManagerSlot
 	/// Won credits not yet counted into total_credito.
 	/// </summary>
 	public static int total_pago_tranferir = 0;
-	public static string total_valor;
+	/// <summary>
+	/// The credit in reais: a credit counts as a cent, e.g. 100 credits as "1,00".
+	/// </summary>
+	public static string total_valor
+	{
+		get { return (total_credito * 0.01).ToString("0.00", CultureInfo.InvariantCulture).Replace(".", ","); }
+	}
 
 	/// <summary>
 	/// The bet of one spin: the bet per line times the number of active lines, 1 to 400 (the prizes

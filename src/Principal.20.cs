@@ -464,15 +464,15 @@ public partial class Principal : MonoBehaviour {
 					break;
 				case 4:
 
-					// In this branch the reel 2–5 window is tried before reel 1–4, the opposite of
-					// the wild branch. A line matching both is paid as a right-side win.
-					if (imagem_sorteada_id_2 == s.id_simbolo && 
-						imagem_sorteada_id_3 == s.id_simbolo && 
-						imagem_sorteada_id_4 == s.id_simbolo &&
-						imagem_sorteada_id_5 == s.id_simbolo) {
+					// The reel 1–4 window is tried before reel 2–5, as in the wild branch. A line matching
+					// both holds five equal symbols and is paid by the five-symbol prize first.
+					if (imagem_sorteada_id_1 == s.id_simbolo && 
+						imagem_sorteada_id_2 == s.id_simbolo && 
+						imagem_sorteada_id_3 == s.id_simbolo &&
+						imagem_sorteada_id_4 == s.id_simbolo) {
 						//acertoueuaeu
 						limpaselecaolinhasSalvandoValor ();
-						anima_linha_selecionada(id_linha, s.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Direito);
+						anima_linha_selecionada(id_linha, s.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Esquerdo);
 
 						if(roda_1_1){
 							Rodilho_1.objetoRodilhoAnimacao_Script.posicao_1_script.animarSimbolo = true;
@@ -526,14 +526,14 @@ public partial class Principal : MonoBehaviour {
 						yield break;
 					}
 
-					// This window is reached only when reels 2–5 did not all match.
-					if (imagem_sorteada_id_1 == s.id_simbolo && 
-						imagem_sorteada_id_2 == s.id_simbolo && 
-						imagem_sorteada_id_3 == s.id_simbolo &&
-						imagem_sorteada_id_4 == s.id_simbolo) {
+					// This window is reached only when reels 1–4 did not all match.
+					if (imagem_sorteada_id_2 == s.id_simbolo && 
+						imagem_sorteada_id_3 == s.id_simbolo && 
+						imagem_sorteada_id_4 == s.id_simbolo &&
+						imagem_sorteada_id_5 == s.id_simbolo) {
 						//acertou voltando
 						limpaselecaolinhasSalvandoValor ();
-						anima_linha_selecionada(id_linha, s.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Esquerdo);
+						anima_linha_selecionada(id_linha, s.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Direito);
 
 						if(roda_2_1){
 							Rodilho_2.objetoRodilhoAnimacao_Script.posicao_1_script.animarSimbolo = true;

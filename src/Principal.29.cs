@@ -26,10 +26,26 @@ public partial class Principal : MonoBehaviour
         List<SorteioRodas> sorteio;
         if (ManagerSlot.intTotalJogadaGratis1x + ManagerSlot.intTotalJogadaGratis2x + ManagerSlot.intTotalJogadaGratis3x + ManagerSlot.intTotalJogadaGratis5x > 0)
         {
-            if (ManagerSlot.intTotalJogadaGratis1x > 0) { ManagerSlot.intTotalJogadaGratis1x--; jogada_gratis_multiplicador_atual = 1; }
-            else if (ManagerSlot.intTotalJogadaGratis2x > 0) { ManagerSlot.intTotalJogadaGratis2x--; jogada_gratis_multiplicador_atual = 2; }
-            else if (ManagerSlot.intTotalJogadaGratis3x > 0) { ManagerSlot.intTotalJogadaGratis3x--; jogada_gratis_multiplicador_atual = 3; }
-            else { ManagerSlot.intTotalJogadaGratis5x--; jogada_gratis_multiplicador_atual = 5; }
+            if (ManagerSlot.intTotalJogadaGratis1x > 0)
+            {
+                ManagerSlot.intTotalJogadaGratis1x--;
+                jogada_gratis_multiplicador_atual = 1;
+            }
+            else if (ManagerSlot.intTotalJogadaGratis2x > 0)
+            {
+                ManagerSlot.intTotalJogadaGratis2x--;
+                jogada_gratis_multiplicador_atual = 2;
+            }
+            else if (ManagerSlot.intTotalJogadaGratis3x > 0)
+            {
+                ManagerSlot.intTotalJogadaGratis3x--;
+                jogada_gratis_multiplicador_atual = 3;
+            }
+            else
+            {
+                ManagerSlot.intTotalJogadaGratis5x--;
+                jogada_gratis_multiplicador_atual = 5;
+            }
 
             // Free spins play the strips without the bonus symbol.
             SORTEIO_ATUAL.text = "JOGADA_GRATIS";
@@ -70,24 +86,43 @@ public partial class Principal : MonoBehaviour
         }
 
         SorteioRodas s = sorteio[0];
-        img_1_1 = ManagerSlot.roda_1_1_id_image = s.roda_1_1_id_image;
-        img_1_2 = ManagerSlot.roda_1_2_id_image = s.roda_1_2_id_image;
-        img_1_3 = ManagerSlot.roda_1_3_id_image = s.roda_1_3_id_image;
-        img_2_1 = ManagerSlot.roda_2_1_id_image = s.roda_2_1_id_image;
-        img_2_2 = ManagerSlot.roda_2_2_id_image = s.roda_2_2_id_image;
-        img_2_3 = ManagerSlot.roda_2_3_id_image = s.roda_2_3_id_image;
-        img_3_1 = ManagerSlot.roda_3_1_id_image = s.roda_3_1_id_image;
-        img_3_2 = ManagerSlot.roda_3_2_id_image = s.roda_3_2_id_image;
-        img_3_3 = ManagerSlot.roda_3_3_id_image = s.roda_3_3_id_image;
-        img_4_1 = ManagerSlot.roda_4_1_id_image = s.roda_4_1_id_image;
-        img_4_2 = ManagerSlot.roda_4_2_id_image = s.roda_4_2_id_image;
-        img_4_3 = ManagerSlot.roda_4_3_id_image = s.roda_4_3_id_image;
-        img_5_1 = ManagerSlot.roda_5_1_id_image = s.roda_5_1_id_image;
-        img_5_2 = ManagerSlot.roda_5_2_id_image = s.roda_5_2_id_image;
-        img_5_3 = ManagerSlot.roda_5_3_id_image = s.roda_5_3_id_image;
+        ManagerSlot.roda_1_1_id_image = s.roda_1_1_id_image;
+        ManagerSlot.roda_1_2_id_image = s.roda_1_2_id_image;
+        ManagerSlot.roda_1_3_id_image = s.roda_1_3_id_image;
+        ManagerSlot.roda_2_1_id_image = s.roda_2_1_id_image;
+        ManagerSlot.roda_2_2_id_image = s.roda_2_2_id_image;
+        ManagerSlot.roda_2_3_id_image = s.roda_2_3_id_image;
+        ManagerSlot.roda_3_1_id_image = s.roda_3_1_id_image;
+        ManagerSlot.roda_3_2_id_image = s.roda_3_2_id_image;
+        ManagerSlot.roda_3_3_id_image = s.roda_3_3_id_image;
+        ManagerSlot.roda_4_1_id_image = s.roda_4_1_id_image;
+        ManagerSlot.roda_4_2_id_image = s.roda_4_2_id_image;
+        ManagerSlot.roda_4_3_id_image = s.roda_4_3_id_image;
+        ManagerSlot.roda_5_1_id_image = s.roda_5_1_id_image;
+        ManagerSlot.roda_5_2_id_image = s.roda_5_2_id_image;
+        ManagerSlot.roda_5_3_id_image = s.roda_5_3_id_image;
+        img_1_1 = ManagerSlot.roda_1_1_id_image;
+        img_1_2 = ManagerSlot.roda_1_2_id_image;
+        img_1_3 = ManagerSlot.roda_1_3_id_image;
+        img_2_1 = ManagerSlot.roda_2_1_id_image;
+        img_2_2 = ManagerSlot.roda_2_2_id_image;
+        img_2_3 = ManagerSlot.roda_2_3_id_image;
+        img_3_1 = ManagerSlot.roda_3_1_id_image;
+        img_3_2 = ManagerSlot.roda_3_2_id_image;
+        img_3_3 = ManagerSlot.roda_3_3_id_image;
+        img_4_1 = ManagerSlot.roda_4_1_id_image;
+        img_4_2 = ManagerSlot.roda_4_2_id_image;
+        img_4_3 = ManagerSlot.roda_4_3_id_image;
+        img_5_1 = ManagerSlot.roda_5_1_id_image;
+        img_5_2 = ManagerSlot.roda_5_2_id_image;
+        img_5_3 = ManagerSlot.roda_5_3_id_image;
 
         // Raised before any reel can stop, so only the last one to stop sees all five cleared.
-        ManagerSlot.rodilho1Animacao = ManagerSlot.rodilho2Animacao = ManagerSlot.rodilho3Animacao = ManagerSlot.rodilho4Animacao = ManagerSlot.rodilho5Animacao = true;
+        ManagerSlot.rodilho1Animacao = true;
+        ManagerSlot.rodilho2Animacao = true;
+        ManagerSlot.rodilho3Animacao = true;
+        ManagerSlot.rodilho4Animacao = true;
+        ManagerSlot.rodilho5Animacao = true;
         giraRodilho(Rodilho_1, s.roda_1_1_id_image, s.roda_1_2_id_image, s.roda_1_3_id_image, s.roda_1_4_id_image, s.roda_1_5_id_image, s.roda_1_1, s.roda_1_2, s.roda_1_3, s.roda_1_4, s.roda_1_5);
         giraRodilho(Rodilho_2, s.roda_2_1_id_image, s.roda_2_2_id_image, s.roda_2_3_id_image, s.roda_2_4_id_image, s.roda_2_5_id_image, s.roda_2_1, s.roda_2_2, s.roda_2_3, s.roda_2_4, s.roda_2_5);
         giraRodilho(Rodilho_3, s.roda_3_1_id_image, s.roda_3_2_id_image, s.roda_3_3_id_image, s.roda_3_4_id_image, s.roda_3_5_id_image, s.roda_3_1, s.roda_3_2, s.roda_3_3, s.roda_3_4, s.roda_3_5);
@@ -102,11 +137,21 @@ public partial class Principal : MonoBehaviour
     /// </summary>
     void giraRodilho(Rodilho rodilho, int simbolo_1, int simbolo_2, int simbolo_3, int simbolo_4, int simbolo_5, int roda_1, int roda_2, int roda_3, int roda_4, int roda_5)
     {
-        rodilho.posicao_1_simboloId = simbolo_1; rodilho.posicao_1_simbolo = simbolos[simbolo_1]; rodilho.posicao_1_idRodilho = roda_1;
-        rodilho.posicao_2_simboloId = simbolo_2; rodilho.posicao_2_simbolo = simbolos[simbolo_2]; rodilho.posicao_2_idRodilho = roda_2;
-        rodilho.posicao_3_simboloId = simbolo_3; rodilho.posicao_3_simbolo = simbolos[simbolo_3]; rodilho.posicao_3_idRodilho = roda_3;
-        rodilho.posicao_4_simboloId = simbolo_4; rodilho.posicao_4_simbolo = simbolos[simbolo_4]; rodilho.posicao_4_idRodilho = roda_4;
-        rodilho.posicao_5_simboloId = simbolo_5; rodilho.posicao_5_simbolo = simbolos[simbolo_5]; rodilho.posicao_5_idRodilho = roda_5;
+        rodilho.posicao_1_simboloId = simbolo_1;
+        rodilho.posicao_1_simbolo = simbolos[simbolo_1];
+        rodilho.posicao_1_idRodilho = roda_1;
+        rodilho.posicao_2_simboloId = simbolo_2;
+        rodilho.posicao_2_simbolo = simbolos[simbolo_2];
+        rodilho.posicao_2_idRodilho = roda_2;
+        rodilho.posicao_3_simboloId = simbolo_3;
+        rodilho.posicao_3_simbolo = simbolos[simbolo_3];
+        rodilho.posicao_3_idRodilho = roda_3;
+        rodilho.posicao_4_simboloId = simbolo_4;
+        rodilho.posicao_4_simbolo = simbolos[simbolo_4];
+        rodilho.posicao_4_idRodilho = roda_4;
+        rodilho.posicao_5_simboloId = simbolo_5;
+        rodilho.posicao_5_simbolo = simbolos[simbolo_5];
+        rodilho.posicao_5_idRodilho = roda_5;
         rodilho.girarRodilho = true;
     }
 
@@ -153,8 +198,16 @@ public partial class Principal : MonoBehaviour
             {
                 continue;
             }
-            int l1 = linha.linha_roda_1, l2 = linha.linha_roda_2, l3 = linha.linha_roda_3, l4 = linha.linha_roda_4, l5 = linha.linha_roda_5;
-            int s1 = simbolo[0, l1 - 1], s2 = simbolo[1, l2 - 1], s3 = simbolo[2, l3 - 1], s4 = simbolo[3, l4 - 1], s5 = simbolo[4, l5 - 1];
+            int l1 = linha.linha_roda_1;
+            int l2 = linha.linha_roda_2;
+            int l3 = linha.linha_roda_3;
+            int l4 = linha.linha_roda_4;
+            int l5 = linha.linha_roda_5;
+            int s1 = simbolo[0, l1 - 1];
+            int s2 = simbolo[1, l2 - 1];
+            int s3 = simbolo[2, l3 - 1];
+            int s4 = simbolo[3, l4 - 1];
+            int s5 = simbolo[4, l5 - 1];
 
             verificaAcertoPremio(linha.linha_id, s1, s2, s3, s4, s5, l1 == 1, l1 == 2, l1 == 3, l2 == 1, l2 == 2, l2 == 3, l3 == 1, l3 == 2, l3 == 3, l4 == 1, l4 == 2, l4 == 3, l5 == 1, l5 == 2, l5 == 3);
             if (acertouAcumulado(linha.linha_id, s1, s2, s3, s4, s5, l1 == 1, l1 == 2, l1 == 3, l2 == 1, l2 == 2, l2 == 3, l3 == 1, l3 == 2, l3 == 3, l4 == 1, l4 == 2, l4 == 3, l5 == 1, l5 == 2, l5 == 3))

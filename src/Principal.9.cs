@@ -420,7 +420,7 @@ public partial class Principal : MonoBehaviour
                                                     if (imagem_sorteada_id_1 == s.id_simbolo || imagem_sorteada_id_2 == s.id_simbolo || imagem_sorteada_id_3 == s.id_simbolo)
                                                     {
                                                         limpaselecaolinhasSalvandoValor();
-                                                        anima_linha_selecionada(id_linha, s.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Direito);
+                                                        anima_linha_selecionada(id_linha, s.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Esquerdo);
 
                                                         #region habilita animacao simbolo caso acerto
 

@@ -30,7 +30,6 @@ public class SMSceneConfiguration : UnityEngine.Object
 [Serializable]
 public class SMLevelGroup
 {
-    public string groupName;
     public string[] levels = new string[0];
 }
 
@@ -73,9 +72,6 @@ public class SMSceneManager
     /// <summary>The resource path of the transition prefab played by the next load.</summary>
     public string TransitionPrefab { get; set; }
 
-    /// <summary>The transition prefab path used by the last load (no transition is played).</summary>
-    public string LastTransition { get; private set; }
-
     /// <summary>Loads a level scene: one that the active configuration lists among its levels.</summary>
     public void LoadLevel(string level) => Load(level, c => c.levels, "level");
 
@@ -90,7 +86,6 @@ public class SMSceneManager
             Debug.LogError("The scene configuration " + configuration.name + " has no " + kind + " named " + scene + ".");
             return;
         }
-        LastTransition = TransitionPrefab;
         UnityEngine.SceneManagement.SceneManager.LoadScene(scene);
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the iTween asset: MoveTo and ScaleTo driven by an argument table made with Hash
-// ("x"/"y"/"z", "time" or "speed", "delay", "islocal", "easetype", "looptype", "oncomplete",
-// "oncompletetarget", "oncompleteparams", "name"; keys in any letter case, others are ignored),
+// ("x"/"y", "time" or "speed", "islocal", "easetype", "looptype", "oncomplete", "oncompletetarget",
+// "name"; keys in any letter case, others are ignored),
 // StopByName and the LoopType enum. A tween really animates the object's position or local scale over
 // game time: the live tweens advance by Time.deltaTime once a frame, hooked on Engine.FrameUpdate.
 using System;
@@ -10,7 +10,7 @@ using UnityEngine;
 
 public static class iTween
 {
-    public enum LoopType { none, loop, pingPong }
+    public enum LoopType { none, pingPong }
 
     /// <summary>Key, value, key, value …: the argument table of a tween (keys compared ignoring case).</summary>
     public static Hashtable Hash(params object[] args)
@@ -38,13 +38,12 @@ public static class iTween
         public GameObject target;
         public Kind kind;
         public bool local;
-        public float? x, y, z;
-        public float time = -1f, speed = -1f, delay;
-        public string ease = "easeoutexpo"; // iTween's default curve
+        public float? x, y;
+        public float time = -1f, speed = -1f;
+        public string ease;
         public LoopType loop = LoopType.none;
         public string onComplete, name;
         public GameObject onCompleteTarget;
-        public object onCompleteParams;
         public bool started, done;
         public float elapsed, duration;
         public Vector3 from, to;
@@ -62,17 +61,14 @@ public static class iTween
             {
                 case "x": t.x = Convert.ToSingle(e.Value); break;
                 case "y": t.y = Convert.ToSingle(e.Value); break;
-                case "z": t.z = Convert.ToSingle(e.Value); break;
                 case "time": t.time = Convert.ToSingle(e.Value); break;
                 case "speed": t.speed = Convert.ToSingle(e.Value); break;
-                case "delay": t.delay = Convert.ToSingle(e.Value); break;
                 case "islocal": t.local = Convert.ToBoolean(e.Value); break;
                 case "easetype": t.ease = e.Value.ToString().ToLowerInvariant(); break;
                 case "looptype":
                     t.loop = e.Value is LoopType l ? l : (LoopType)Enum.Parse(typeof(LoopType), e.Value.ToString(), true); break;
                 case "oncomplete": t.onComplete = (string)e.Value; break;
                 case "oncompletetarget": t.onCompleteTarget = (GameObject)e.Value; break;
-                case "oncompleteparams": t.onCompleteParams = e.Value; break;
                 case "name": t.name = (string)e.Value; break;
             }
         }
@@ -100,18 +96,11 @@ public static class iTween
 
     static void Advance(Tween t, float dt)
     {
-        if (t.delay > 0f)
-        {
-            t.delay -= dt;
-            if (t.delay > 0f) return;
-            dt = -t.delay;
-            t.delay = 0f;
-        }
         if (!t.started)
         {
             t.started = true;
             t.from = Read(t);
-            t.to = new Vector3(t.x ?? t.from.x, t.y ?? t.from.y, t.z ?? t.from.z);
+            t.to = new Vector3(t.x ?? t.from.x, t.y ?? t.from.y, t.from.z);
             t.duration = t.time >= 0f ? t.time
                 : t.speed > 0f ? (t.to - t.from).magnitude / t.speed
                 : 1f; // iTween's default time
@@ -122,15 +111,10 @@ public static class iTween
             Write(t, t.to);
             t.done = true;
             if (t.onComplete != null && t.onCompleteTarget != null)
-                t.onCompleteTarget.SendMessage(t.onComplete, t.onCompleteParams);
+                t.onCompleteTarget.SendMessage(t.onComplete);
             return;
         }
-        if (t.loop == LoopType.loop)
-        {
-            t.elapsed %= t.duration;
-            Write(t, Lerp(t.from, t.to, Ease(t.ease, t.elapsed / t.duration)));
-        }
-        else if (t.loop == LoopType.pingPong)
+        if (t.loop == LoopType.pingPong)
         {
             t.elapsed %= 2f * t.duration;
             bool back = t.elapsed > t.duration;
@@ -159,11 +143,8 @@ public static class iTween
     {
         switch (name)
         {
-            case "linear": return p;
-            case "easeinquad": return p * p;
             case "easeoutquad": return p * (2f - p);
             case "easeinoutquad": return p < 0.5f ? 2f * p * p : 1f - 2f * (1f - p) * (1f - p);
-            case "easeoutexpo": return p >= 1f ? 1f : 1f - (float)Math.Pow(2, -10 * p);
             default: return p;
         }
     }

@@ -17,7 +17,6 @@ namespace UnityEngine
         }
 
         public Vector3 size => half * 2f;
-        public Vector3 extents => half;
         public Vector3 min => center - half;
         public Vector3 max => center + half;
 

@@ -23,7 +23,6 @@ namespace UnityEngine
         public static event Action FrameUpdate;
 
         public static void RegisterScene(string name, Action builder) => sceneBuilders[name] = builder;
-        public static IEnumerable<string> SceneNames => sceneBuilders.Keys;
         public static IEnumerable<GameObject> AllObjects => Objects.Where(o => !o.destroyed).ToList();
 
         /// <summary>Destroys every object and forgets all state, as a fresh start of the program would.</summary>
@@ -100,7 +99,7 @@ namespace UnityEngine
             object result;
             try { result = m.Invoke(b, args); }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return; }
-            if (result is IEnumerator routine) StartCoroutine(b, routine, name);
+            if (result is IEnumerator routine) StartCoroutine(b, routine);
         }
 
         internal static List<Behaviour> ActiveBehaviours(GameObject go) =>
@@ -129,7 +128,7 @@ namespace UnityEngine
         {
             Call(mb, "OnDisable", null);
             // Unity stops the coroutines of a behaviour whose object is deactivated
-            if (!mb.owner.activeInHierarchy) StopCoroutines(mb, null, null, null, true);
+            if (!mb.owner.activeInHierarchy) StopCoroutines(mb);
         }
 
         internal static void ComponentAdded(Component c)
@@ -141,20 +140,18 @@ namespace UnityEngine
         }
 
         // ---- coroutines ----
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName = null)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
-            var c = new Coroutine { owner = owner, routine = routine, methodName = methodName };
+            var c = new Coroutine { owner = owner };
             c.stack.Push(routine);
             coroutines.Add(c);
             Advance(c);
             return c;
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner, Coroutine c, IEnumerator routine, string methodName = null, bool all = false)
+        static void StopCoroutines(MonoBehaviour owner)
         {
-            foreach (var co in coroutines.Where(x => x.owner == (object)owner && !x.done))
-                if (all || co == (object)c || (routine != null && co.routine == routine) || (methodName != null && co.methodName == methodName))
-                    co.done = true;
+            foreach (var co in coroutines.Where(x => x.owner == (object)owner)) co.done = true;
         }
 
         static bool Ready(Coroutine c)
@@ -163,9 +160,7 @@ namespace UnityEngine
             {
                 case null: return true;
                 case WaitForSeconds _: return Time.time >= c.resumeAt;
-                case WaitForSecondsRealtime _: return Time.realtimeSinceStartup >= c.resumeAt;
                 case Coroutine other: return other.done;
-                case CustomYieldInstruction y: return !y.keepWaiting;
                 default: return true;
             }
         }
@@ -195,9 +190,6 @@ namespace UnityEngine
                 if (y is IEnumerator nested) { c.stack.Push(nested); continue; }
                 c.waitingOn = y;
                 if (y is WaitForSeconds w) c.resumeAt = Time.time + w.seconds;
-                if (y is WaitForSecondsRealtime r) c.resumeAt = Time.realtimeSinceStartup + r.seconds;
-                if (y is CustomYieldInstruction ci && !ci.keepWaiting) continue;
-                if (y is AsyncOperation) continue;
                 return;
             }
             c.done = true;
@@ -205,8 +197,6 @@ namespace UnityEngine
 
         // ---- Invoke ----
         internal static void Invoke(MonoBehaviour b, string method, float time, float repeat) => invokes.Add((b, method, Time.time + time, repeat));
-        internal static void CancelInvoke(MonoBehaviour b, string method) => invokes.RemoveAll(i => i.owner == (object)b && (method == null || i.method == method));
-        internal static bool IsInvoking(MonoBehaviour b, string method) => invokes.Any(i => i.owner == (object)b && i.method == method);
 
         static void RunInvokes()
         {
@@ -250,8 +240,8 @@ namespace UnityEngine
                 {
                     if (mb.isActiveAndEnabled) Call(mb, "OnDisable", null);
                     if (mb.awoken) Call(mb, "OnDestroy", null);
-                    StopCoroutines(mb, null, null, null, true);
-                    CancelInvoke(mb, null);
+                    StopCoroutines(mb);
+                    invokes.RemoveAll(i => i.owner == (object)mb);
                 }
                 c.destroyed = true;
                 if (!(c is Transform)) c.gameObject.components.Remove(c);

@@ -36,11 +36,10 @@ namespace UnityEngine
 
     public partial class Material : Object
     {
-        readonly System.Collections.Generic.Dictionary<string, Vector2> offsets = new System.Collections.Generic.Dictionary<string, Vector2>();
         public Color color { get; set; } = Color.white;
         public Texture mainTexture { get; set; }
-        public void SetTextureOffset(string property, Vector2 offset) => offsets[property] = offset;
-        public Vector2 GetTextureOffset(string property) => offsets.TryGetValue(property, out var o) ? o : Vector2.zero;
+        // nothing is drawn, and no script reads the offset back
+        public void SetTextureOffset(string property, Vector2 offset) { }
     }
 
     public partial class Renderer : Component
@@ -48,10 +47,8 @@ namespace UnityEngine
         Material own;
         public bool enabled { get; set; } = true;
         public Material material { get => own ??= new Material { name = name }; set => own = value; }
-        public Material sharedMaterial { get => material; set => material = value; }
         public Material[] sharedMaterials { get => new[] { material }; set => material = value.Length > 0 ? value[0] : null; }
         public int sortingOrder { get; set; }
-        public bool isVisible => enabled && gameObject.activeInHierarchy;
     }
 
     public class MeshRenderer : Renderer { }
@@ -104,8 +101,6 @@ namespace UnityEngine
         public static readonly List<string> Played = new List<string>();
         public AudioClip clip { get; set; }
         public bool loop { get; set; }
-        public float volume { get; set; } = 1f;
-        public bool mute { get; set; }
         public bool isPlaying { get; private set; }
         public bool playOnAwake { get; set; } = true;
         public void Play()
@@ -113,8 +108,6 @@ namespace UnityEngine
             isPlaying = clip != null;
             if (clip != null) Played.Add(clip.name);
         }
-        public void PlayOneShot(AudioClip c) { if (c != null) Played.Add(c.name); }
         public void Stop() => isPlaying = false;
-        public void Pause() => isPlaying = false;
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's lighting: Light, ReflectionProbe, RenderSettings, DynamicGI and the
 // UnityEngine.Rendering enums they use. Nothing is lit or rendered: the values are kept as set, and a
-// probe counts its renders.
+// probe gives each render an id.
 using UnityEngine.Rendering;
 
 namespace UnityEngine.Rendering
@@ -25,15 +25,8 @@ namespace UnityEngine
         static int lastRenderId;
         public ReflectionProbeMode mode { get; set; } = ReflectionProbeMode.Baked;
         public ReflectionProbeTimeSlicingMode timeSlicingMode { get; set; } = ReflectionProbeTimeSlicingMode.AllFacesAtOnce;
-        /// <summary>How many times this probe was rendered.</summary>
-        public int renderCount { get; private set; }
-
-        /// <summary>Renders the probe (counted) and gives the render's id.</summary>
-        public int RenderProbe()
-        {
-            renderCount++;
-            return ++lastRenderId;
-        }
+        /// <summary>Renders the probe and gives the render's id.</summary>
+        public int RenderProbe() => ++lastRenderId;
     }
 
     public static class RenderSettings

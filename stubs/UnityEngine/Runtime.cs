@@ -27,7 +27,7 @@ namespace UnityEngine
         internal static void Reset() { time = 0; unscaledTime = 0; frameCount = 0; timeScale = 1f; fixedDeltaTime = 0.02f; maximumDeltaTime = 0.3333333f; }
     }
 
-    public enum KeyCode { None, A, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z, Space, Return, Escape }
+    public enum KeyCode { None, A, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z }
 
     public static class Input
     {
@@ -37,10 +37,8 @@ namespace UnityEngine
         /// <summary>The host presses a key: down in the next frame, up in the frame after.</summary>
         public static void Press(KeyCode k) => queued.Add(k);
         public static bool GetKeyDown(KeyCode k) => down.Contains(k);
-        public static bool GetKey(KeyCode k) => held.Contains(k);
         public static bool GetKeyUp(KeyCode k) => up.Contains(k);
         public static bool anyKeyDown => down.Count > 0;
-        public static bool anyKey => held.Count > 0;
 
         internal static void BeginFrame()
         {
@@ -92,7 +90,6 @@ namespace UnityEngine
         public static void SetString(string key, string value) => Set(key, 's', value);
         public static bool HasKey(string key) => Values.ContainsKey(key);
         public static void DeleteKey(string key) { dirty |= Values.Remove(key); }
-        public static void DeleteAll() { Values.Clear(); dirty = true; }
 
         public static void Save()
         {
@@ -148,7 +145,6 @@ namespace UnityEngine
             : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "slot");
         public static int targetFrameRate { get; set; } = -1;
         public static string unityVersion => "stand-in";
-        public static bool isPlaying => true;
         public static string loadedLevelName => SceneManagement.SceneManager.GetActiveScene().name;
     }
 
@@ -159,11 +155,7 @@ namespace UnityEngine
         public static bool fullScreen { get; set; }
     }
 
-    public class AsyncOperation : YieldInstruction
-    {
-        public bool isDone => true;
-        public float progress => 1f;
-    }
+    public class AsyncOperation : YieldInstruction { }
 }
 
 namespace UnityEngine.SceneManagement
@@ -197,7 +189,6 @@ namespace UnityEngine.SceneManagement
             active = new Scene { name = name };
             Engine.BuildScene(name);
         }
-        public static AsyncOperation LoadSceneAsync(string name) { LoadScene(name); return new AsyncOperation(); }
         internal static void Reset() { active = default; pending = null; }
     }
 }

@@ -13,7 +13,6 @@ namespace UnityEngine.Events
         readonly List<UnityAction> listeners = new List<UnityAction>();
         public void AddListener(UnityAction a) => listeners.Add(a);
         public void RemoveListener(UnityAction a) => listeners.Remove(a);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke() { foreach (var a in listeners.ToArray()) a(); }
         // No script adds a listener: the ones there are the calls the host's builders wire, as the
         // editor's persistent calls were.
@@ -54,7 +53,6 @@ namespace UnityEngine.UI
 
     public class Selectable : Behaviour
     {
-        public bool interactable { get; set; } = true;
         public Image image { get; set; }
         /// <summary>The selectable that has the focus (set by Select).</summary>
         public static Selectable current { get; private set; }
@@ -70,8 +68,6 @@ namespace UnityEngine.UI
     public class InputField : Selectable
     {
         public string text { get; set; } = "";
-        public Text textComponent { get; set; }
-        public bool isFocused => current == this;
         public int selectionFocusPosition { get; set; }
         public void ActivateInputField() => Select();
     }

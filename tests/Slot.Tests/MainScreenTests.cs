@@ -25,7 +25,9 @@ namespace Slot.Tests
             Game.Run("key P", "key P");
             Assert.Equal(200, ManagerSlot.total_credito);
             Assert.Equal(200, ManagerSlot.entrada);
-            Assert.Contains("credit: 200", Game.Run("show"));
+            var screen = Game.Run("show");
+            Assert.Contains("credit: 200", screen);
+            Assert.Contains("txtValor: 2,00", screen); // a credit is a cent
         }
 
         [Fact]
@@ -78,7 +80,9 @@ namespace Slot.Tests
             Game.Run("key P", "key P", "call btnPagar", "call btnPagamentoCancelar");
             Assert.Equal(200, ManagerSlot.total_credito);
             Game.Run("call btnPagar");
-            Assert.Contains("open: PainelPagamento", Game.Run("show"));
+            var screen = Game.Run("show");
+            Assert.Contains("open: PainelPagamento", screen);
+            Assert.Contains("txtCreditoValorPagar: 2,00", screen);
             Game.Run("key R", "wait 10");
             Assert.Equal(0, ManagerSlot.total_credito);
             Assert.Equal(200, ManagerSlot.saida);
@@ -105,10 +109,10 @@ namespace Slot.Tests
             Assert.Contains("open: Leitura", screen);
             Assert.Contains("txtcontador_entrada: 100", screen);
             Assert.Equal(1, ManagerSlot.contador_leitura);
-            var qr = (Texture2D)Game.Find<EasyQRCode>().GetComponent<Renderer>().material.mainTexture;
-            var pixels = qr.GetPixels();
-            Assert.Contains(pixels, p => p.r == 0f);
-            Assert.Contains(pixels, p => p.r == 1f);
+            var qrCode = Game.Find<EasyQRCode>();
+            Assert.Matches(@"^XXXX\|100\|0\|0\|\d+\|\d\d-\d\d-\d{4} \d\d:\d\d:\d\d$", qrCode.textToEncode);
+            var drawn = ((Texture2D)qrCode.GetComponent<Renderer>().material.mainTexture).GetPixels();
+            Assert.Equal(QRGenerator.EncodeString(qrCode.textToEncode, Color.black, Color.white).GetPixels(), drawn);
         }
 
         [Fact]

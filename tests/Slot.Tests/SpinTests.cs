@@ -86,5 +86,34 @@ namespace Slot.Tests
             Assert.True(Game.WaitFor(() => ManagerSlot.intTotalJogadaGratis3x == 0 && !ManagerSlot.sorteioAndamento, 30 * given));
             Assert.True(ManagerSlot.total_credito >= credit, "a free spin took a bet");
         }
+
+        /// <summary>The arrow that the line shows once the check lights it.</summary>
+        static GameObject ShownArrow(FormLinha line)
+        {
+            Assert.True(Game.WaitFor(() => line.setaEsquerda.activeSelf || line.setaDireita.activeSelf, 30));
+            return line.setaEsquerda.activeSelf ? line.setaEsquerda : line.setaDireita;
+        }
+
+        [Fact]
+        public void AWinLightsTheCellsOfItsOwnWindowAndPointsTheArrowFromItsSide()
+        {
+            Game.Start();
+            Game.Run("key P", "key N");
+            var principal = Game.Find<Principal>();
+            bool Lit(Rodilho reel) => reel.objetoRodilhoAnimacao_Script.posicao_2_script.animarSimbolo;
+            void Settled() => Assert.True(Game.WaitFor(() => !ManagerSlot.sorteioAndamento && ManagerSlot.total_pago_tranferir == 0, 30));
+            // line 14 runs over rows 2, 2, 1, 2, 2; four 11s, which take no wild
+            SpinOn(new[] { 3, 4, 11, 6, 12 }, new[] { 11, 11, 5, 11, 3 }, Nothing3);
+            Assert.Same(principal.form_linha_14.setaEsquerda, ShownArrow(principal.form_linha_14));
+            Assert.True(Lit(principal.Rodilho_1) && !Lit(principal.Rodilho_5));
+            Settled();
+            SpinOn(new[] { 3, 4, 11, 6, 12 }, new[] { 3, 11, 5, 11, 11 }, Nothing3);
+            Assert.Same(principal.form_linha_14.setaDireita, ShownArrow(principal.form_linha_14));
+            Assert.True(Lit(principal.Rodilho_5) && !Lit(principal.Rodilho_1));
+            Settled();
+            // line 2 is row 1: a run of three from the left
+            SpinOn(new[] { 5, 0, 5, 6, 12 }, Nothing3, Nothing1);
+            Assert.Same(principal.form_linha_2.setaEsquerda, ShownArrow(principal.form_linha_2));
+        }
     }
 }

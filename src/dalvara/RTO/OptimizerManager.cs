@@ -24,8 +24,7 @@ namespace dalvara.RTO
         [HideInInspector] public bool isUpdated = true;
 
         /// <summary>
-        /// Capacity 5 sets how many BottleneckTest entries OnEnable creates, one per BottleNeck
-        /// value cast from the index.
+        /// OnEnable adds one BottleneckTest per BottleNeck value, cast from the index.
         /// </summary>
         [HideInInspector] public List<BottleneckTest> tests = new List<BottleneckTest>(5);
 
@@ -37,8 +36,8 @@ namespace dalvara.RTO
         }
         private void OnEnable()
         {
-            // Loops to Capacity rather than Count because the list starts empty. Re-enabling adds
-            // five more tests each time.
+            // One test for each of the five BottleNeck values. Re-enabling adds five more tests
+            // each time.
             for (int i = 0; i < 5; i++)
             {
                 tests.Add(new BottleneckTest((BottleNeck)i));
