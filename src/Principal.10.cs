@@ -907,6 +907,7 @@ public partial class Principal : MonoBehaviour
 				}
 			}
 		}
+		processandoCourotineLinha_3 = false;
 	}
 
 	#endregion
