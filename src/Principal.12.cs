@@ -655,5 +655,6 @@ public partial class Principal : MonoBehaviour
 				#endregion
 			}
 		}
+		processandoCourotineLinha_5 = false;
 	}
 }
