@@ -592,5 +592,7 @@ public partial class Principal : MonoBehaviour
                 }
             }
         }
+
+        processandoCourotineLinha_6 = false;
     }
 }
