@@ -1194,5 +1194,6 @@ public partial class Principal : MonoBehaviour
 				}
 			}
 		}
+		processandoCourotineLinha_8 = false;
 	}
 }
