@@ -1188,5 +1188,7 @@ public partial class Principal : MonoBehaviour
                 }
             }
         }
+
+        processandoCourotineLinha_9 = false;
     }
 }
