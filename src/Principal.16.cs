@@ -12,7 +12,7 @@ public partial class Principal : MonoBehaviour
 	IEnumerator verificaAcertoPremio_linha_10(int id_linha, int imagem_sorteada_id_1, int imagem_sorteada_id_2, int imagem_sorteada_id_3, int imagem_sorteada_id_4, int imagem_sorteada_id_5, bool roda_1_1, bool roda_1_2, bool roda_1_3, bool roda_2_1, bool roda_2_2, bool roda_2_3, bool roda_3_1, bool roda_3_2, bool roda_3_3, bool roda_4_1, bool roda_4_2, bool roda_4_3, bool roda_5_1, bool roda_5_2, bool roda_5_3, float tempo_Execucao)
 	{
 		// Raised before the wait so that any check which waits on line 10 sees it as busy. It is
-		// lowered just before each yield break below.
+		// lowered just before each yield break below, and when no prize matches.
 		processandoCourotineLinha_10 = true;
 
 
@@ -789,5 +789,6 @@ public partial class Principal : MonoBehaviour
 
 
 		}
+		processandoCourotineLinha_10 = false;
 	}
 }
