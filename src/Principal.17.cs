@@ -405,5 +405,7 @@ public partial class Principal : MonoBehaviour
 
             #endregion
         }
+
+        processandoCourotineLinha_11 = false;
     }
 }
