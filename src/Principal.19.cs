@@ -615,6 +615,7 @@ public partial class Principal : MonoBehaviour {
 				}
 			}
 		}
+		processandoCourotineLinha_13 = false;
 	}
 
 }
