@@ -499,5 +499,6 @@ public partial class Principal : MonoBehaviour
                 }
             }
         }
+        processandoCourotineLinha_15 = false;
     }
 }
