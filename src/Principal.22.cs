@@ -14,7 +14,7 @@ public partial class Principal : MonoBehaviour {
 	/// </summary>
 	IEnumerator verificaAcertoPremio_linha_16 (int id_linha, int imagem_sorteada_id_1, int imagem_sorteada_id_2, int imagem_sorteada_id_3, int imagem_sorteada_id_4, int imagem_sorteada_id_5, bool roda_1_1, bool roda_1_2, bool roda_1_3, bool roda_2_1, bool roda_2_2, bool roda_2_3, bool roda_3_1, bool roda_3_2, bool roda_3_3, bool roda_4_1, bool roda_4_2, bool roda_4_3, bool roda_5_1, bool roda_5_2, bool roda_5_3, float tempo_Execucao) {
 		// Raised before the wait, so the flag is already set while this line sits queued behind
-		// the earlier ones. Only the winning exits lower it, and each does so after its display
+		// the earlier ones. Every exit lowers it, and the winning ones do so after their display
 		// time has passed.
 		processandoCourotineLinha_16 = true;
 		// Lines are handled in ascending order, so this one stays parked while any of lines 1 to
@@ -495,5 +495,6 @@ public partial class Principal : MonoBehaviour {
 				}
 			}
 		}
+		processandoCourotineLinha_16 = false;
 	}
 }
