@@ -456,6 +456,7 @@ public partial class Principal : MonoBehaviour
 
         }
 
+        processandoCourotineLinha_17 = false;
     }
 
 }
