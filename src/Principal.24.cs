@@ -863,6 +863,7 @@ public partial class Principal : MonoBehaviour
                 }
             }
         }
+        processandoCourotineLinha_18 = false;
     }
     #endregion
 }
