@@ -390,5 +390,6 @@ public partial class Principal : MonoBehaviour {
 				}
 			}
 		}
+		processandoCourotineLinha_19 = false;
 	}
 }
