@@ -494,6 +494,7 @@ public partial class Principal : MonoBehaviour {
 		{
 			// With five symbols each multiplier found on reel 3 gets 20 spins on its own, not just
 			// the first. Reel 3 shows three symbols, so up to three pools can be credited at once.
+			// When reel 3 has none, the spins go to the 1x pool.
 			case 5:
 
 			if(ManagerSlot.total_acumulado < ManagerSlot.acumuladoMaximo)
@@ -517,6 +518,11 @@ public partial class Principal : MonoBehaviour {
 			if(_roda_3_1_ativo_5x || _roda_3_2_ativo_5x || _roda_3_3_ativo_5x)
 			{
 				ManagerSlot.intTotalJogadaGratis5x += 20;
+			}
+			if(!(_roda_3_1_ativo_1x || _roda_3_2_ativo_1x || _roda_3_3_ativo_1x || _roda_3_1_ativo_2x || _roda_3_2_ativo_2x || _roda_3_3_ativo_2x
+				|| _roda_3_1_ativo_3x || _roda_3_2_ativo_3x || _roda_3_3_ativo_3x || _roda_3_1_ativo_5x || _roda_3_2_ativo_5x || _roda_3_3_ativo_5x))
+			{
+				ManagerSlot.intTotalJogadaGratis1x += 20;
 			}
 			
 			ValidaJogadaGratis();
