@@ -252,10 +252,9 @@ public partial class Principal : MonoBehaviour
         }
 
         #region verificacao valor acumulado
-        // Only counts of exactly 3, 4 or 5 set total_bonus. A count of 6 or more leaves
-        // total_bonus at whatever value it already held, and finalanimacaoBonus chooses its scene
-        // from that value.
-        if (contaBonus == 5)
+        // Counts of 3, 4 or 5 set total_bonus, and a count of 6 or more is treated as 5.
+        // finalanimacaoBonus chooses its scene from that value.
+        if (contaBonus >= 5)
         {
             total_bonus = 5;
             DisableLogging.Logger.Log("Bonus caso foi 5");
