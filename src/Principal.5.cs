@@ -363,13 +363,14 @@ public partial class Principal : MonoBehaviour {
 	{
 
 		contaIncrementoAcumulado++;
+		if (contaIncrementoAcumulado > 3) contaIncrementoAcumulado = 1;
 
 		// In the 60 to 99 tier, the first add comes on the 3rd call, then on the next call, then
 		// again after 3 more. That gives 2 points per 4 calls once the cycle is running.
 		if (ManagerSlot.linha_aposta_calculado >= 60 && ManagerSlot.linha_aposta_calculado < 100) {
 
-			// If the tier changes mid-cycle, the counter and flag carry over. A count that has
-			// already passed its target will not match again until another tier resets it.
+			// If the tier changes mid-cycle, the counter and flag carry over. A count past 3
+			// wraps back to 1, so the cycle can match again.
 			if (contaIncrementoAcumulado == 3 && alternaValorAcumulado == false)
 			{
 				alternaValorAcumulado = true;
@@ -496,6 +497,7 @@ public partial class Principal : MonoBehaviour {
 	{
 
 		contaIncrementoCarteiraAcumulado++;
+		if (contaIncrementoCarteiraAcumulado > 3) contaIncrementoCarteiraAcumulado = 1;
 
 		if (ManagerSlot.linha_aposta_calculado >= 60 && ManagerSlot.linha_aposta_calculado < 100) {
 
