@@ -1031,6 +1031,7 @@ public partial class Principal : MonoBehaviour
 
 
         }//FIM FOR
+        processandoCourotineLinha_1 = false;
     }//FIM VERIFICA ACERTO DE PREMIO LINHA!!
 
 }
