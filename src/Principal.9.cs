@@ -1010,5 +1010,7 @@ public partial class Principal : MonoBehaviour
                             }
                         }
             }
+
+            processandoCourotineLinha_2 = false;
     }
 }
