@@ -978,5 +978,7 @@ public partial class Principal : MonoBehaviour {
 				
 			} //LOOP DE VERIFICACAO DOS PREMIOS
 
+		processandoCourotineLinha_7 = false;
+
 	}
 }
