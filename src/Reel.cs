@@ -176,10 +176,10 @@ public class Reel : MonoBehaviour
             currentReelSpeed = reelSpeed * Time.deltaTime;
             item.transform.localPosition += Vector3.down * currentReelSpeed;
             // A symbol that goes one spacing below the last symbol's start position is moved back
-            // to the top y, so the strip loops without end.
+            // to the top y, less the distance it went past the limit, so the strip loops without end.
             if (item.transform.localPosition.y <= reelBottomEndPosition + YIncremento)
             {
-                item.transform.localPosition = new Vector3(item.transform.localPosition.x, reelTopStartPosition, item.transform.localPosition.z);
+                item.transform.localPosition = new Vector3(item.transform.localPosition.x, reelTopStartPosition + item.transform.localPosition.y - (reelBottomEndPosition + YIncremento), item.transform.localPosition.z);
             }
         }
     }
