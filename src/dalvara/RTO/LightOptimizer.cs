@@ -50,7 +50,8 @@ namespace dalvara.RTO
             {
                 // When lights or probes are created at runtime, the lists are rescanned every 67
                 // seconds. Otherwise they are scanned once.
-                InvokeRepeating("RefreshLights",0f,67f);
+                RefreshLights();
+                InvokeRepeating("RefreshLights",67f,67f);
             }
             else
             {
@@ -121,7 +122,7 @@ namespace dalvara.RTO
                 int removedProbesAmount = reflectionProbes.RemoveAll(item => item.mode == UnityEngine.Rendering.ReflectionProbeMode.Baked);
                 // If every probe found is baked, probe handling is switched off and later rescans
                 // skip probes entirely.
-                if (originalProbesAmount == removedProbesAmount)
+                if (originalProbesAmount > 0 && originalProbesAmount == removedProbesAmount)
                 {
                     useBakedReflectionProbeOnly = true;
                 }
@@ -134,7 +135,7 @@ namespace dalvara.RTO
         /// </summary>
         public void SetLightQuality()
         {
-            // Thresholds grow with quality. At 0.5 the no-shadow radius is 500 and the 250 value
+            // Thresholds grow with quality. At 0.5 lights beyond 500 have no shadows and the 250 value
             // limits the hard-versus-soft split.
             if (canChangeShadowMode)
             {
@@ -148,13 +149,13 @@ namespace dalvara.RTO
                 for (int i = 0; i < lights.Count; i++)
                 {
                     float distortionBetweenCameraAndTheLight = Vector3.Distance(Camera.main.transform.position, lights[i].transform.position);
-                    if (gridOffset > distortionBetweenCameraAndTheLight)
+                    if (gridOffset < distortionBetweenCameraAndTheLight)
                     {
                         lights[i].shadows = LightShadows.None;
                     }
                     else
                     {
-                        if (quarterOffset < distortionBetweenCameraAndTheLight)
+                        if (quarterOffset > distortionBetweenCameraAndTheLight)
                         {
                             if (softLightAllowed)
                             {
