@@ -98,12 +98,11 @@ namespace dalvara.RTO
 
         void IncreaseOverallParticleQuality()
         {
+            overAllParticleQuality += 0.1f;
             if (overAllParticleQuality>1)
             {
                 overAllParticleQuality = 1;
-                return;
             }
-            overAllParticleQuality += 0.1f;
             SetParticlesQuality();
         }
         void DecreaseOverallParticleQuality()
