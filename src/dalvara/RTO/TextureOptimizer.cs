@@ -83,8 +83,8 @@ namespace dalvara.RTO {
 						textures [i].filterMode = FilterMode.Bilinear;
 				}
 
-				// Quality 0 gives a bias of -1, 0.5 gives 0, and 1 gives +1.
-				textures [i].mipMapBias = overAllTextureQuality * 2.0f - 1.0f;
+				// Quality 0 gives a bias of +1, 0.5 gives 0, and 1 gives -1.
+				textures [i].mipMapBias = 1.0f - overAllTextureQuality * 2.0f;
 
 			}
 		}
