@@ -588,6 +588,7 @@ public partial class Principal : MonoBehaviour
 			}
 
 		}
+		processandoCourotineLinha_12 = false;
 	}
 	
 }

@@ -698,5 +698,6 @@ public partial class Principal : MonoBehaviour {
 				}
 			}
 		}
+		processandoCourotineLinha_14 = false;
 	}
 }

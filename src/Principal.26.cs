@@ -94,7 +94,7 @@ public partial class Principal : MonoBehaviour
 				}
 			}
 			// No window matched this prize, so the next one is tried. If none matches, the flag
-			// set above is never cleared here.
+			// is cleared after the loop.
 			if (inicio < 0)
 			{
 				continue;
@@ -106,6 +106,7 @@ public partial class Principal : MonoBehaviour
 			processandoCourotineLinha_20 = false;
 			break;
 		}
+		processandoCourotineLinha_20 = false;
 	}
 
 	/// <summary>
