@@ -488,9 +488,8 @@ public partial class Principal : MonoBehaviour {
 			ganhou = true;
 
 		}		
-		// A count above 5 can happen, since up to 15 positions are checked, but no case matches
-		// it. In that case the win flags are set but no spins are credited.
-		switch(contaBonus)
+		// A count above 5 can happen, since up to 15 positions are checked, and is credited as 5.
+		switch(contaBonus > 5 ? 5 : contaBonus)
 		{
 			// With five symbols each multiplier found on reel 3 gets 20 spins on its own, not just
 			// the first. Reel 3 shows three symbols, so up to three pools can be credited at once.
@@ -887,8 +886,7 @@ public partial class Principal : MonoBehaviour {
 	}
 	/// <summary>
 	/// Counts symbol id 2 across all fifteen positions for the bonus game. A count of 3 or more
-	/// sets the bonus flag, and total_bonus records 3, 4 or 5. A count above 5 sets the flag but
-	/// leaves total_bonus unchanged.
+	/// sets the bonus flag, and total_bonus records 3, 4 or 5. A count above 5 is recorded as 5.
 	/// </summary>
 	private void VerificaAcertoBonusValores()
 	{
@@ -1001,7 +999,7 @@ public partial class Principal : MonoBehaviour {
 			ManagerSlot.GanhouPremioBonus = true;
 			ganhou = true;
 		}		
-		switch(contaBonus)
+		switch(contaBonus > 5 ? 5 : contaBonus)
 		{
 			case 5:
 			
