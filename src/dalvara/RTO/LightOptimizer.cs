@@ -233,49 +233,41 @@ namespace dalvara.RTO
 
         public void IncreaseLightsQuality()
         {
-            // The clamp applies only after the value has gone past 1, so it can reach about 1.1
-            // before being reset, and that call does not reapply quality.
+            overAllLightQuality += 0.1f;
             if (overAllLightQuality > 1f)
             {
                 overAllLightQuality = 1;
-                return;
             }
-            overAllLightQuality += 0.1f;
             SetLightQuality();
 
         }
         public void DecreaseLightsQuality()
         {
-            // The value can reach about -0.1 before clamping, since the check runs before the
-            // subtraction.
+            overAllLightQuality -= 0.1f;
             if (overAllLightQuality < 0f)
             {
                 overAllLightQuality = 0;
-                return;
             }
-            overAllLightQuality -= 0.1f;
             SetLightQuality();
         }
 
         public void IncreaseReflectionProbesQuality()
         {
+            overAllReflectionProbesQuality += 0.1f;
             if (overAllReflectionProbesQuality > 1f)
             {
                 overAllReflectionProbesQuality = 1;
-                return;
             }
-            overAllReflectionProbesQuality += 0.1f;
             SetReflectionProbesQuality();
 
         }
         public void DecreaseReflectionProbesQuality()
         {
+            overAllReflectionProbesQuality -= 0.1f;
             if (overAllReflectionProbesQuality < 0f)
             {
                 overAllReflectionProbesQuality = 0;
-                return;
             }
-            overAllReflectionProbesQuality -= 0.1f;
             SetReflectionProbesQuality();
         }
     }

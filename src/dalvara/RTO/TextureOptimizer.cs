@@ -90,27 +90,19 @@ namespace dalvara.RTO {
 		}
 
 		void IncreaseOverallTextureQuality () {
-			// The bound is checked before stepping, so the applied value can reach about 1.1. The
-			// next call snaps it back to 1 without reapplying.
+			overAllTextureQuality += 0.1f;
 			if (overAllTextureQuality > 1) {
 				overAllTextureQuality = 1;
-				return;
-			} else {
-				overAllTextureQuality += 0.1f;
-				SetTextureQuality ();
-
 			}
+			SetTextureQuality ();
 		}
 
 		void DecreaseOverallTextureQuality () {
-			// Same as above, so the applied value can reach about -0.1.
+			overAllTextureQuality -= 0.1f;
 			if (overAllTextureQuality < 0) {
 				overAllTextureQuality = 0;
-				return;
-			} else {
-				overAllTextureQuality -= 0.1f;
-				SetTextureQuality ();
 			}
+			SetTextureQuality ();
 		}
 
 
