@@ -41,6 +41,16 @@ namespace Slot.Tests
         }
 
         [Fact]
+        public void SixBonusSymbolsOpenTheFiveSymbolBonus()
+        {
+            Game.Start();
+            Game.Run("key P");
+            SpinTests.SpinOn(new[] { 2, 2, 2, 2, 2 }, new[] { 2, 4, 5, 6, 12 }, new[] { 12, 6, 5, 4, 3 });
+            Assert.True(Game.WaitFor(() => Game.Run("show").Contains("scene: bonus_4"), 20));
+            Assert.Equal(5, Game.Find<Principal>().total_bonus);
+        }
+
+        [Fact]
         public void FiveMissesPayNothing()
         {
             Game.Start();

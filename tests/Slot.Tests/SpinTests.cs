@@ -75,6 +75,19 @@ namespace Slot.Tests
         }
 
         [Fact]
+        public void TheJackpotStillGrowsAtSixtyAfterSpinsBelowIt()
+        {
+            Game.Start();
+            for (int i = 0; i < 4; i++) Game.Run("key P");
+            Game.Run("key N"); // 20 lines at 1: under 60, where the jackpot does not grow
+            for (int i = 0; i < 4; i++) { SpinOn(Nothing1, Nothing3, Nothing1); Game.Run("wait 8"); }
+            int jackpot = ManagerSlot.total_acumulado;
+            Game.Run("call btnAposta", "call btnAposta"); // 20 lines at 3: 60, one more every third spin
+            for (int i = 0; i < 3; i++) { SpinOn(Nothing1, Nothing3, Nothing1); Game.Run("wait 8"); }
+            Assert.True(ManagerSlot.total_acumulado > jackpot);
+        }
+
+        [Fact]
         public void ThreeFreeSpinSymbolsGiveFreeSpinsThatPlayByThemselves()
         {
             Game.Start();
@@ -85,6 +98,15 @@ namespace Slot.Tests
             Assert.True(Game.WaitFor(() => Game.Find<Principal>().jogada_gratis_multiplicador_atual == 3, 30));
             Assert.True(Game.WaitFor(() => ManagerSlot.intTotalJogadaGratis3x == 0 && !ManagerSlot.sorteioAndamento, 30 * given));
             Assert.True(ManagerSlot.total_credito >= credit, "a free spin took a bet");
+        }
+
+        [Fact]
+        public void SixFreeSpinSymbolsWithNoneOnReelThreeGiveTwentyAtOneTimes()
+        {
+            Game.Start();
+            Game.Run("key P", "key N");
+            SpinOn(new[] { 7, 7, 3, 7, 7 }, new[] { 7, 4, 5, 6, 12 }, Nothing3);
+            Assert.True(Game.WaitFor(() => ManagerSlot.intTotalJogadaGratis1x == 20, 10));
         }
 
         /// <summary>The arrow that the line shows once the check lights it.</summary>
