@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Slot.Tests
 {
-    /// <summary>Job 11, from entering each bonus scene to its prize in the credit of "Slot".</summary>
+    /// <summary>The bonus games, from entering each bonus scene to its prize in the credit of "Slot".</summary>
     public class BonusTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Slot.Tests
 {
-    /// <summary>The run-time optimizer, the bug-report screenshot and the scene configuration (jobs 20–22).</summary>
+    /// <summary>The run-time optimizer, the bug-report screenshot and the scene configuration.</summary>
     public class OptimizerTests
     {
         [Fact]

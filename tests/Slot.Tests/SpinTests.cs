@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Slot.Tests
 {
-    /// <summary>Jobs 7 to 11: the spin, from the button to the prize in the credit.</summary>
+    /// <summary>The spin, from the button to the prize in the credit.</summary>
     public class SpinTests
     {
         /// <summary>Spins, and makes the draw come out as the three rows given (reel 1 to 5 in each),
