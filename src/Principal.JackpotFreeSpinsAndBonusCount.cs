@@ -163,8 +163,7 @@ public partial class Principal : MonoBehaviour {
 		{
 			if (normal.premio_acumulado) 
 			{
-				int t = normal.total_simbolos;
-				if(t == 5)
+				if(normal.total_simbolos == 5)
 				{
 	
 					if (imagem_sorteada_id_1 == normal.id_simbolo && imagem_sorteada_id_2 == normal.id_simbolo && imagem_sorteada_id_3 == normal.id_simbolo && imagem_sorteada_id_4 == normal.id_simbolo && imagem_sorteada_id_5 == normal.id_simbolo) 
@@ -199,8 +198,7 @@ public partial class Principal : MonoBehaviour {
 			
 			if (normal.premio_acumulado) 
 			{
-				int t = normal.total_simbolos;
-				if(t == 5)
+				if(normal.total_simbolos == 5)
 				{
 					
 					if (imagem_sorteada_id_1 == normal.id_simbolo && imagem_sorteada_id_2 == normal.id_simbolo && imagem_sorteada_id_3 == normal.id_simbolo && imagem_sorteada_id_4 == normal.id_simbolo && imagem_sorteada_id_5 == normal.id_simbolo) 
