@@ -38,38 +38,38 @@ public partial class Principal : MonoBehaviour
         // prize is paid on this line. An entry placed earlier wins over a larger one placed later.
         // For example, a 3-symbol entry listed before the 5-symbol entry for the same symbol pays
         // on five identical symbols.
-        foreach (var linha in ManagerSlot.lista_Premio_Normal)
+        foreach (var premio in ManagerSlot.lista_Premio_Normal)
         {
             // With aceita_wild, id 0 counts as a wild that stands in for id_simbolo on any reel of
             // the span. Without it, every reel in the span must hold id_simbolo exactly, and 0
             // gets no special treatment.
-            if (linha.aceita_wild == true)
+            if (premio.aceita_wild == true)
             {
                 // Only 5, 4 and 3 are handled. An entry with any other total_simbolos falls
                 // through the switch and is skipped.
-                switch (linha.total_simbolos)
+                switch (premio.total_simbolos)
                 {
                     // Five-symbol wild prize: every reel must hold the symbol or a wild.
                     case 5:
-                        if (imagem_sorteada_id_1 == linha.id_simbolo || imagem_sorteada_id_1 == 0)
+                        if (imagem_sorteada_id_1 == premio.id_simbolo || imagem_sorteada_id_1 == 0)
                         {
-                            if (imagem_sorteada_id_2 == linha.id_simbolo || imagem_sorteada_id_2 == 0)
+                            if (imagem_sorteada_id_2 == premio.id_simbolo || imagem_sorteada_id_2 == 0)
                             {
-                                if (imagem_sorteada_id_3 == linha.id_simbolo || imagem_sorteada_id_3 == 0)
+                                if (imagem_sorteada_id_3 == premio.id_simbolo || imagem_sorteada_id_3 == 0)
                                 {
-                                    if (imagem_sorteada_id_4 == linha.id_simbolo || imagem_sorteada_id_4 == 0)
+                                    if (imagem_sorteada_id_4 == premio.id_simbolo || imagem_sorteada_id_4 == 0)
                                     {
-                                        if (imagem_sorteada_id_5 == linha.id_simbolo || imagem_sorteada_id_5 == 0)
+                                        if (imagem_sorteada_id_5 == premio.id_simbolo || imagem_sorteada_id_5 == 0)
                                         {
                                             // Wilds alone never pay a wild prize; at least one
                                             // reel must show the real symbol. With id_simbolo 7,
                                             // the line 0,7,0,0,0 pays, while 0,0,0,0,0 fails here
                                             // and the loop moves on to the next entry.
-                                            if (imagem_sorteada_id_1 == linha.id_simbolo ||
-                                                imagem_sorteada_id_2 == linha.id_simbolo ||
-                                                imagem_sorteada_id_3 == linha.id_simbolo ||
-                                                imagem_sorteada_id_4 == linha.id_simbolo ||
-                                                imagem_sorteada_id_5 == linha.id_simbolo)
+                                            if (imagem_sorteada_id_1 == premio.id_simbolo ||
+                                                imagem_sorteada_id_2 == premio.id_simbolo ||
+                                                imagem_sorteada_id_3 == premio.id_simbolo ||
+                                                imagem_sorteada_id_4 == premio.id_simbolo ||
+                                                imagem_sorteada_id_5 == premio.id_simbolo)
                                             {
                                                 // Kept ahead of every line and symbol mark made for
                                                 // this win, in this branch and in all the ones
@@ -84,7 +84,7 @@ public partial class Principal : MonoBehaviour
                                                 // starts on reel 1 and Direito when it ends on reel
                                                 // 5.
                                                 anima_linha_selecionada(id_linha,
-                                                    linha.valor_premio * ManagerSlot.linha_aposta *
+                                                    premio.valor_premio * ManagerSlot.linha_aposta *
                                                     jogada_gratis_multiplicador_atual,
                                                     FormLinha.seta.Centro);
 
@@ -197,14 +197,14 @@ public partial class Principal : MonoBehaviour
                                                 if (ManagerSlot.GanhouPremioJogadaGratis)
                                                 {
                                                     textoInformativo.valor =
-                                                        (linha.valor_premio * ManagerSlot.linha_aposta).ToString() +
+                                                        (premio.valor_premio * ManagerSlot.linha_aposta).ToString() +
                                                         " x " + jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                        (linha.valor_premio * ManagerSlot.linha_aposta *
+                                                        (premio.valor_premio * ManagerSlot.linha_aposta *
                                                          jogada_gratis_multiplicador_atual).ToString();
                                                 }
                                                 else
                                                 {
-                                                    textoInformativo.valor = (linha.valor_premio *
+                                                    textoInformativo.valor = (premio.valor_premio *
                                                                               ManagerSlot.linha_aposta *
                                                                               jogada_gratis_multiplicador_atual)
                                                         .ToString();
@@ -234,25 +234,25 @@ public partial class Principal : MonoBehaviour
                     // on reel 5 (reels 2 to 5). The left span is tried first, so when both match,
                     // the left one is shown with Esquerdo.
                     case 4:
-                        if (imagem_sorteada_id_1 == linha.id_simbolo || imagem_sorteada_id_1 == 0)
+                        if (imagem_sorteada_id_1 == premio.id_simbolo || imagem_sorteada_id_1 == 0)
                         {
-                            if (imagem_sorteada_id_2 == linha.id_simbolo || imagem_sorteada_id_2 == 0)
+                            if (imagem_sorteada_id_2 == premio.id_simbolo || imagem_sorteada_id_2 == 0)
                             {
-                                if (imagem_sorteada_id_3 == linha.id_simbolo || imagem_sorteada_id_3 == 0)
+                                if (imagem_sorteada_id_3 == premio.id_simbolo || imagem_sorteada_id_3 == 0)
                                 {
-                                    if (imagem_sorteada_id_4 == linha.id_simbolo || imagem_sorteada_id_4 == 0)
+                                    if (imagem_sorteada_id_4 == premio.id_simbolo || imagem_sorteada_id_4 == 0)
                                     {
                                         // Same rule as the five-reel case: at least one of reels 1
                                         // to 4 must show the real symbol. Reel 5 is not looked at.
-                                        if (imagem_sorteada_id_1 == linha.id_simbolo ||
-                                            imagem_sorteada_id_2 == linha.id_simbolo ||
-                                            imagem_sorteada_id_3 == linha.id_simbolo ||
-                                            imagem_sorteada_id_4 == linha.id_simbolo)
+                                        if (imagem_sorteada_id_1 == premio.id_simbolo ||
+                                            imagem_sorteada_id_2 == premio.id_simbolo ||
+                                            imagem_sorteada_id_3 == premio.id_simbolo ||
+                                            imagem_sorteada_id_4 == premio.id_simbolo)
                                         {
                                             limpaselecaolinhasSalvandoValor();
 
                                             anima_linha_selecionada(id_linha,
-                                                linha.valor_premio * ManagerSlot.linha_aposta *
+                                                premio.valor_premio * ManagerSlot.linha_aposta *
                                                 jogada_gratis_multiplicador_atual,
                                                 FormLinha.seta.Esquerdo);
 
@@ -337,14 +337,14 @@ public partial class Principal : MonoBehaviour
                                             if (ManagerSlot.GanhouPremioJogadaGratis)
                                             {
                                                 textoInformativo.valor =
-                                                    (linha.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                                    (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                     jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                    (linha.valor_premio * ManagerSlot.linha_aposta *
+                                                    (premio.valor_premio * ManagerSlot.linha_aposta *
                                                      jogada_gratis_multiplicador_atual).ToString();
                                             }
                                             else
                                             {
-                                                textoInformativo.valor = (linha.valor_premio *
+                                                textoInformativo.valor = (premio.valor_premio *
                                                                           ManagerSlot.linha_aposta *
                                                                           jogada_gratis_multiplicador_atual).ToString();
                                             }
@@ -361,24 +361,24 @@ public partial class Principal : MonoBehaviour
                         }
 
                         // Tried only when the left span did not pay. Reel 1 is not looked at here.
-                        if (imagem_sorteada_id_2 == linha.id_simbolo || imagem_sorteada_id_2 == 0)
+                        if (imagem_sorteada_id_2 == premio.id_simbolo || imagem_sorteada_id_2 == 0)
                         {
-                            if (imagem_sorteada_id_3 == linha.id_simbolo || imagem_sorteada_id_3 == 0)
+                            if (imagem_sorteada_id_3 == premio.id_simbolo || imagem_sorteada_id_3 == 0)
                             {
-                                if (imagem_sorteada_id_4 == linha.id_simbolo || imagem_sorteada_id_4 == 0)
+                                if (imagem_sorteada_id_4 == premio.id_simbolo || imagem_sorteada_id_4 == 0)
                                 {
-                                    if (imagem_sorteada_id_5 == linha.id_simbolo || imagem_sorteada_id_5 == 0)
+                                    if (imagem_sorteada_id_5 == premio.id_simbolo || imagem_sorteada_id_5 == 0)
                                     {
                                         // At least one of reels 2 to 5 must show the real symbol.
-                                        if (imagem_sorteada_id_2 == linha.id_simbolo ||
-                                            imagem_sorteada_id_3 == linha.id_simbolo ||
-                                            imagem_sorteada_id_4 == linha.id_simbolo ||
-                                            imagem_sorteada_id_5 == linha.id_simbolo)
+                                        if (imagem_sorteada_id_2 == premio.id_simbolo ||
+                                            imagem_sorteada_id_3 == premio.id_simbolo ||
+                                            imagem_sorteada_id_4 == premio.id_simbolo ||
+                                            imagem_sorteada_id_5 == premio.id_simbolo)
                                         {
                                             limpaselecaolinhasSalvandoValor();
 
                                             anima_linha_selecionada(id_linha,
-                                                linha.valor_premio * ManagerSlot.linha_aposta *
+                                                premio.valor_premio * ManagerSlot.linha_aposta *
                                                 jogada_gratis_multiplicador_atual,
                                                 FormLinha.seta.Direito);
 
@@ -462,14 +462,14 @@ public partial class Principal : MonoBehaviour
                                             if (ManagerSlot.GanhouPremioJogadaGratis)
                                             {
                                                 textoInformativo.valor =
-                                                    (linha.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                                    (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                     jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                    (linha.valor_premio * ManagerSlot.linha_aposta *
+                                                    (premio.valor_premio * ManagerSlot.linha_aposta *
                                                      jogada_gratis_multiplicador_atual).ToString();
                                             }
                                             else
                                             {
-                                                textoInformativo.valor = (linha.valor_premio *
+                                                textoInformativo.valor = (premio.valor_premio *
                                                                           ManagerSlot.linha_aposta *
                                                                           jogada_gratis_multiplicador_atual).ToString();
                                             }
@@ -489,23 +489,23 @@ public partial class Principal : MonoBehaviour
                     // Three-symbol wild prize: reels 1 to 3 are tried, then reels 3 to 5. A run on
                     // reels 2 to 4 alone is not checked, and reel 3 belongs to both spans.
                     case 3:
-                        if (imagem_sorteada_id_1 == linha.id_simbolo || imagem_sorteada_id_1 == 0)
+                        if (imagem_sorteada_id_1 == premio.id_simbolo || imagem_sorteada_id_1 == 0)
                         {
-                            if (imagem_sorteada_id_2 == linha.id_simbolo || imagem_sorteada_id_2 == 0)
+                            if (imagem_sorteada_id_2 == premio.id_simbolo || imagem_sorteada_id_2 == 0)
                             {
-                                if (imagem_sorteada_id_3 == linha.id_simbolo || imagem_sorteada_id_3 == 0)
+                                if (imagem_sorteada_id_3 == premio.id_simbolo || imagem_sorteada_id_3 == 0)
                                 {
                                     // At least one of reels 1 to 3 must be the real symbol. With
                                     // id_simbolo 7, 0,0,7 pays, while 0,0,0 falls through to the
                                     // right span.
-                                    if (imagem_sorteada_id_1 == linha.id_simbolo ||
-                                        imagem_sorteada_id_2 == linha.id_simbolo ||
-                                        imagem_sorteada_id_3 == linha.id_simbolo)
+                                    if (imagem_sorteada_id_1 == premio.id_simbolo ||
+                                        imagem_sorteada_id_2 == premio.id_simbolo ||
+                                        imagem_sorteada_id_3 == premio.id_simbolo)
                                     {
                                         limpaselecaolinhasSalvandoValor();
 
                                         anima_linha_selecionada(id_linha,
-                                            linha.valor_premio * ManagerSlot.linha_aposta *
+                                            premio.valor_premio * ManagerSlot.linha_aposta *
                                             jogada_gratis_multiplicador_atual,
                                             FormLinha.seta.Esquerdo);
 
@@ -571,14 +571,14 @@ public partial class Principal : MonoBehaviour
                                         if (ManagerSlot.GanhouPremioJogadaGratis)
                                         {
                                             textoInformativo.valor =
-                                                (linha.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                                (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                 jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                (linha.valor_premio * ManagerSlot.linha_aposta *
+                                                (premio.valor_premio * ManagerSlot.linha_aposta *
                                                  jogada_gratis_multiplicador_atual).ToString();
                                         }
                                         else
                                         {
-                                            textoInformativo.valor = (linha.valor_premio * ManagerSlot.linha_aposta *
+                                            textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta *
                                                                       jogada_gratis_multiplicador_atual).ToString();
                                         }
 
@@ -593,21 +593,21 @@ public partial class Principal : MonoBehaviour
                         }
 
                         // Tried only when reels 1 to 3 did not pay.
-                        if (imagem_sorteada_id_3 == linha.id_simbolo || imagem_sorteada_id_3 == 0)
+                        if (imagem_sorteada_id_3 == premio.id_simbolo || imagem_sorteada_id_3 == 0)
                         {
-                            if (imagem_sorteada_id_4 == linha.id_simbolo || imagem_sorteada_id_4 == 0)
+                            if (imagem_sorteada_id_4 == premio.id_simbolo || imagem_sorteada_id_4 == 0)
                             {
-                                if (imagem_sorteada_id_5 == linha.id_simbolo || imagem_sorteada_id_5 == 0)
+                                if (imagem_sorteada_id_5 == premio.id_simbolo || imagem_sorteada_id_5 == 0)
                                 {
                                     // At least one of reels 3 to 5 must be the real symbol.
-                                    if (imagem_sorteada_id_3 == linha.id_simbolo ||
-                                        imagem_sorteada_id_4 == linha.id_simbolo ||
-                                        imagem_sorteada_id_5 == linha.id_simbolo)
+                                    if (imagem_sorteada_id_3 == premio.id_simbolo ||
+                                        imagem_sorteada_id_4 == premio.id_simbolo ||
+                                        imagem_sorteada_id_5 == premio.id_simbolo)
                                     {
                                         limpaselecaolinhasSalvandoValor();
 
                                         anima_linha_selecionada(id_linha,
-                                            linha.valor_premio * ManagerSlot.linha_aposta *
+                                            premio.valor_premio * ManagerSlot.linha_aposta *
                                             jogada_gratis_multiplicador_atual,
                                             FormLinha.seta.Direito);
 
@@ -673,14 +673,14 @@ public partial class Principal : MonoBehaviour
                                         if (ManagerSlot.GanhouPremioJogadaGratis)
                                         {
                                             textoInformativo.valor =
-                                                (linha.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                                (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                 jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                (linha.valor_premio * ManagerSlot.linha_aposta *
+                                                (premio.valor_premio * ManagerSlot.linha_aposta *
                                                  jogada_gratis_multiplicador_atual).ToString();
                                         }
                                         else
                                         {
-                                            textoInformativo.valor = (linha.valor_premio * ManagerSlot.linha_aposta *
+                                            textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta *
                                                                       jogada_gratis_multiplicador_atual).ToString();
                                         }
 
@@ -700,18 +700,18 @@ public partial class Principal : MonoBehaviour
             else
             {
                 // Exact-match prizes: a wild on any reel of the span breaks the run.
-                switch (linha.total_simbolos)
+                switch (premio.total_simbolos)
                 {
                     case 5:
                         // All five reels must equal id_simbolo.
-                        if (imagem_sorteada_id_1 == linha.id_simbolo && imagem_sorteada_id_2 == linha.id_simbolo &&
-                            imagem_sorteada_id_3 == linha.id_simbolo && imagem_sorteada_id_4 == linha.id_simbolo &&
-                            imagem_sorteada_id_5 == linha.id_simbolo)
+                        if (imagem_sorteada_id_1 == premio.id_simbolo && imagem_sorteada_id_2 == premio.id_simbolo &&
+                            imagem_sorteada_id_3 == premio.id_simbolo && imagem_sorteada_id_4 == premio.id_simbolo &&
+                            imagem_sorteada_id_5 == premio.id_simbolo)
                         {
                             limpaselecaolinhasSalvandoValor();
 
                             anima_linha_selecionada(id_linha,
-                                linha.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
+                                premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
                                 FormLinha.seta.Centro);
 
                             if (roda_1_1)
@@ -796,14 +796,14 @@ public partial class Principal : MonoBehaviour
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
                                 textoInformativo.valor =
-                                    (linha.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
-                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (linha.valor_premio *
+                                    (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio *
                                         ManagerSlot.linha_aposta *
                                         jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
-                                textoInformativo.valor = (linha.valor_premio *
+                                textoInformativo.valor = (premio.valor_premio *
                                                           ManagerSlot.linha_aposta *
                                                           jogada_gratis_multiplicador_atual).ToString();
                             }
@@ -820,13 +820,13 @@ public partial class Principal : MonoBehaviour
                     // is tried first. So when all five reels match and this entry comes before any
                     // five-symbol entry, the win is drawn with Direito and reel 1 is not marked.
                     case 4:
-                        if (imagem_sorteada_id_2 == linha.id_simbolo && imagem_sorteada_id_3 == linha.id_simbolo &&
-                            imagem_sorteada_id_4 == linha.id_simbolo && imagem_sorteada_id_5 == linha.id_simbolo)
+                        if (imagem_sorteada_id_2 == premio.id_simbolo && imagem_sorteada_id_3 == premio.id_simbolo &&
+                            imagem_sorteada_id_4 == premio.id_simbolo && imagem_sorteada_id_5 == premio.id_simbolo)
                         {
                             limpaselecaolinhasSalvandoValor();
 
                             anima_linha_selecionada(id_linha,
-                                linha.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
+                                premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
                                 FormLinha.seta.Direito);
 
                             // Only reels 2 to 5 are marked.
@@ -897,15 +897,15 @@ public partial class Principal : MonoBehaviour
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
                                 textoInformativo.valor =
-                                    (linha.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
-                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (linha.valor_premio *
+                                    (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio *
                                                                                             ManagerSlot.linha_aposta *
                                                                                             jogada_gratis_multiplicador_atual)
                                     .ToString();
                             }
                             else
                             {
-                                textoInformativo.valor = (linha.valor_premio *
+                                textoInformativo.valor = (premio.valor_premio *
                                                           ManagerSlot.linha_aposta *
                                                           jogada_gratis_multiplicador_atual).ToString();
                             }
@@ -918,13 +918,13 @@ public partial class Principal : MonoBehaviour
                         }
 
                         // Left span, reached only when reels 2 to 5 did not all match.
-                        if (imagem_sorteada_id_1 == linha.id_simbolo && imagem_sorteada_id_2 == linha.id_simbolo &&
-                            imagem_sorteada_id_3 == linha.id_simbolo && imagem_sorteada_id_4 == linha.id_simbolo)
+                        if (imagem_sorteada_id_1 == premio.id_simbolo && imagem_sorteada_id_2 == premio.id_simbolo &&
+                            imagem_sorteada_id_3 == premio.id_simbolo && imagem_sorteada_id_4 == premio.id_simbolo)
                         {
                             limpaselecaolinhasSalvandoValor();
 
                             anima_linha_selecionada(id_linha,
-                                linha.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
+                                premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
                                 FormLinha.seta.Esquerdo);
 
                             // Only reels 1 to 4 are marked.
@@ -995,15 +995,15 @@ public partial class Principal : MonoBehaviour
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
                                 textoInformativo.valor =
-                                    (linha.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
-                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (linha.valor_premio *
+                                    (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio *
                                                                                             ManagerSlot.linha_aposta *
                                                                                             jogada_gratis_multiplicador_atual)
                                     .ToString();
                             }
                             else
                             {
-                                textoInformativo.valor = (linha.valor_premio *
+                                textoInformativo.valor = (premio.valor_premio *
                                                           ManagerSlot.linha_aposta *
                                                           jogada_gratis_multiplicador_atual).ToString();
                             }
@@ -1019,13 +1019,13 @@ public partial class Principal : MonoBehaviour
                     // Three-symbol exact prize: reels 1 to 3 are tried first, then reels 3 to 5.
                     // Reels 2 to 4 alone are not checked.
                     case 3:
-                        if (imagem_sorteada_id_1 == linha.id_simbolo && imagem_sorteada_id_2 == linha.id_simbolo &&
-                            imagem_sorteada_id_3 == linha.id_simbolo)
+                        if (imagem_sorteada_id_1 == premio.id_simbolo && imagem_sorteada_id_2 == premio.id_simbolo &&
+                            imagem_sorteada_id_3 == premio.id_simbolo)
                         {
                             limpaselecaolinhasSalvandoValor();
 
                             anima_linha_selecionada(id_linha,
-                                linha.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
+                                premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
                                 FormLinha.seta.Esquerdo);
 
                             // Only reels 1 to 3 are marked.
@@ -1081,15 +1081,15 @@ public partial class Principal : MonoBehaviour
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
                                 textoInformativo.valor =
-                                    (linha.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
-                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (linha.valor_premio *
+                                    (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio *
                                                                                             ManagerSlot.linha_aposta *
                                                                                             jogada_gratis_multiplicador_atual)
                                     .ToString();
                             }
                             else
                             {
-                                textoInformativo.valor = (linha.valor_premio *
+                                textoInformativo.valor = (premio.valor_premio *
                                                           ManagerSlot.linha_aposta *
                                                           jogada_gratis_multiplicador_atual).ToString();
                             }
@@ -1102,13 +1102,13 @@ public partial class Principal : MonoBehaviour
                         }
 
                         // Tried only when reels 1 to 3 did not all match.
-                        if (imagem_sorteada_id_3 == linha.id_simbolo && imagem_sorteada_id_4 == linha.id_simbolo &&
-                            imagem_sorteada_id_5 == linha.id_simbolo)
+                        if (imagem_sorteada_id_3 == premio.id_simbolo && imagem_sorteada_id_4 == premio.id_simbolo &&
+                            imagem_sorteada_id_5 == premio.id_simbolo)
                         {
                             limpaselecaolinhasSalvandoValor();
 
                             anima_linha_selecionada(id_linha,
-                                linha.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
+                                premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual,
                                 FormLinha.seta.Direito);
 
                             // Only reels 3 to 5 are marked.
@@ -1164,15 +1164,15 @@ public partial class Principal : MonoBehaviour
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
                                 textoInformativo.valor =
-                                    (linha.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
-                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (linha.valor_premio *
+                                    (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                    jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio *
                                                                                             ManagerSlot.linha_aposta *
                                                                                             jogada_gratis_multiplicador_atual)
                                     .ToString();
                             }
                             else
                             {
-                                textoInformativo.valor = (linha.valor_premio *
+                                textoInformativo.valor = (premio.valor_premio *
                                                           ManagerSlot.linha_aposta *
                                                           jogada_gratis_multiplicador_atual).ToString();
                             }
