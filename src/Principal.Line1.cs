@@ -61,11 +61,10 @@ public partial class Principal : MonoBehaviour
                             limpaselecaolinhasSalvandoValor();
                             // A full-line win gets the centre arrow. Runs from reel 1 use Esquerdo
                             // and runs ending at reel 5 use Direito.
-                            FormLinha.seta tempSeta = FormLinha.seta.Centro;
                             // The value passed for the line is valor_premio * linha_aposta *
                             // jogada_gratis_multiplicador_atual, the same product later written to
                             // textoInformativo.valor. Example: 10 * 2 * 3 = 60.
-                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Centro);
 
                             // Only cells the caller flagged as part of this line are animated and
                             // made non-opaque. A five-symbol win looks at all fifteen flags.
@@ -202,8 +201,7 @@ public partial class Principal : MonoBehaviour
                         {
                             limpaselecaolinhasSalvandoValor();
                             // The run starts at reel 1, so it gets the left arrow.
-                            FormLinha.seta tempSeta = FormLinha.seta.Esquerdo;
-                            anima_linha_selecionada(id_linha, (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual, FormLinha.seta.Esquerdo);
                             opacoOsQueNaoAcertaram();
                             // Only reels 1 to 4 are marked. The reel 5 flags are ignored because
                             // that reel is outside the run, even when it holds the same symbol.
@@ -306,8 +304,7 @@ public partial class Principal : MonoBehaviour
                             // may hold anything. Example with id_simbolo 7: 3,7,0,7,7 pays here.
                             limpaselecaolinhasSalvandoValor();
                             // The run ends at reel 5, so it gets the right arrow.
-                            FormLinha.seta tempSeta = FormLinha.seta.Direito;
-                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Direito);
                             // The reel 1 flags are skipped because that reel is outside the run,
                             // even when it holds the prize symbol.
                             if (roda_2_1)
@@ -409,8 +406,7 @@ public partial class Principal : MonoBehaviour
                         {
 
                             limpaselecaolinhasSalvandoValor();
-                            FormLinha.seta tempSeta = FormLinha.seta.Esquerdo;
-                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Esquerdo);
 
                             // Marks reels 1 to 3 only. Flags for reels 4 and 5 are left alone, so
                             // matching symbols there are not highlighted.
@@ -492,8 +488,7 @@ public partial class Principal : MonoBehaviour
                             // Reel 3 belongs to both runs, so 7,7,7,7,7 is reported as the left
                             // run and never reaches this branch.
                             limpaselecaolinhasSalvandoValor();
-                            FormLinha.seta tempSeta = FormLinha.seta.Direito;
-                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Direito);
 
                             // Only reels 3 to 5 are highlighted. Reels 1 and 2 are outside the
                             // run.
@@ -590,8 +585,7 @@ public partial class Principal : MonoBehaviour
                             limpaselecaolinhasSalvandoValor();
                             // The whole line matched exactly, so it gets the centre arrow, as in
                             // the wild case.
-                            FormLinha.seta tempSeta = FormLinha.seta.Centro;
-                            anima_linha_selecionada(id_linha, (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual, FormLinha.seta.Centro);
 
                             if (roda_1_1)
                             {
@@ -697,8 +691,7 @@ public partial class Principal : MonoBehaviour
                              )
                         {
                             limpaselecaolinhasSalvandoValor();
-                            FormLinha.seta tempSeta = FormLinha.seta.Esquerdo;
-                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Esquerdo);
 
                             // Exact left run, so reels 1 to 4 are marked and reel 5 is left as it
                             // is.
@@ -788,8 +781,7 @@ public partial class Principal : MonoBehaviour
                             // Exact run on reels 2 to 5, reached only when reels 1 to 4 are not
                             // all id_simbolo. Example with id_simbolo 7: 3,7,7,7,7 pays here.
                             limpaselecaolinhasSalvandoValor();
-                            FormLinha.seta tempSeta = FormLinha.seta.Direito;
-                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Direito);
 
                             // Exact right run, so reels 2 to 5 are marked and reel 1 is left as it
                             // is.
@@ -882,8 +874,7 @@ public partial class Principal : MonoBehaviour
                             )
                         {
                             limpaselecaolinhasSalvandoValor();
-                            FormLinha.seta tempSeta = FormLinha.seta.Esquerdo;
-                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Esquerdo);
                             // Exact left run of three, so only reels 1 to 3 are marked.
                             if (roda_1_1)
                             {
@@ -954,8 +945,7 @@ public partial class Principal : MonoBehaviour
                             // Exact run on reels 3 to 5, reached only when reels 1 to 3 failed.
                             // Example with id_simbolo 7: 4,3,7,7,7 pays here.
                             limpaselecaolinhasSalvandoValor();
-                            FormLinha.seta tempSeta = FormLinha.seta.Direito;
-                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, tempSeta);
+                            anima_linha_selecionada(id_linha, ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual, FormLinha.seta.Direito);
                             // Exact right run of three, so only reels 3 to 5 are marked.
                             if (roda_3_1)
                             {
