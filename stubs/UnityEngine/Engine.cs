@@ -169,7 +169,7 @@ namespace UnityEngine
         {
             foreach (var c in coroutines.ToList())
             {
-                if (c.done || c.waitingOn == (object)c || !phase(c.waitingOn)) continue;
+                if (c.done || c.waitingOn == c || !phase(c.waitingOn)) continue;
                 if (c.owner.destroyed || !c.owner.owner.activeInHierarchy) { c.done = true; continue; }
                 if (Ready(c)) Advance(c);
             }

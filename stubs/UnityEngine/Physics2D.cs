@@ -218,8 +218,7 @@ namespace UnityEngine
             var center = c.WorldCenter;
             if (c is CircleCollider2D circle)
             {
-                float sum = r + circle.WorldRadius;
-                return (p - center).magnitude <= sum;
+                return (p - center).magnitude <= r + circle.WorldRadius;
             }
             var h = c.HalfExtents;
             float nx = Mathf.Clamp(p.x, center.x - h.x, center.x + h.x), ny = Mathf.Clamp(p.y, center.y - h.y, center.y + h.y);
