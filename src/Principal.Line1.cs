@@ -156,7 +156,7 @@ public partial class Principal : MonoBehaviour
                                 // In free-spin play the text shows the line win, the multiplier
                                 // and the result. Example: valor_premio 10, linha_aposta 2,
                                 // multiplier 3 gives "20 x 3 = 60".
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 
                             }
                             else
@@ -275,7 +275,7 @@ public partial class Principal : MonoBehaviour
 
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -375,7 +375,7 @@ public partial class Principal : MonoBehaviour
 
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -463,7 +463,7 @@ public partial class Principal : MonoBehaviour
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
                                 textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -546,7 +546,7 @@ public partial class Principal : MonoBehaviour
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
                                 textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -667,7 +667,7 @@ public partial class Principal : MonoBehaviour
 
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -760,7 +760,7 @@ public partial class Principal : MonoBehaviour
 
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -850,7 +850,7 @@ public partial class Principal : MonoBehaviour
 
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -926,7 +926,7 @@ public partial class Principal : MonoBehaviour
 
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -997,7 +997,7 @@ public partial class Principal : MonoBehaviour
 
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((ManagerSlot.lista_Premio_Normal[i].valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {

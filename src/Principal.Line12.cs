@@ -92,7 +92,7 @@ public partial class Principal : MonoBehaviour
 														
 													textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 													if (ManagerSlot.GanhouPremioJogadaGratis)
-														textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+														textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 													else
 														textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 														
@@ -157,7 +157,7 @@ public partial class Principal : MonoBehaviour
 
 												textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 												if (ManagerSlot.GanhouPremioJogadaGratis)
-													textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+													textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 												else
 													textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 												
@@ -219,7 +219,7 @@ public partial class Principal : MonoBehaviour
 
 												textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 												if (ManagerSlot.GanhouPremioJogadaGratis)
-													textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+													textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 												else
 													textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 												
@@ -273,7 +273,7 @@ public partial class Principal : MonoBehaviour
 											
 											textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 											if (ManagerSlot.GanhouPremioJogadaGratis)
-												textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+												textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 											else
 												textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 												
@@ -323,7 +323,7 @@ public partial class Principal : MonoBehaviour
 
 											textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 											if (ManagerSlot.GanhouPremioJogadaGratis)
-												textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+												textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 											else
 												textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 												
@@ -389,7 +389,7 @@ public partial class Principal : MonoBehaviour
 
 								textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 								if (ManagerSlot.GanhouPremioJogadaGratis)
-									textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 								else
 									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 								
@@ -442,7 +442,7 @@ public partial class Principal : MonoBehaviour
 
 								textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 								if (ManagerSlot.GanhouPremioJogadaGratis)
-									textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 								else
 									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 								
@@ -491,7 +491,7 @@ public partial class Principal : MonoBehaviour
 
 								textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 								if (ManagerSlot.GanhouPremioJogadaGratis)
-									textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 								else
 									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 								
@@ -535,7 +535,7 @@ public partial class Principal : MonoBehaviour
 
 								textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 								if (ManagerSlot.GanhouPremioJogadaGratis)
-									textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 								else
 									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 								
@@ -576,7 +576,7 @@ public partial class Principal : MonoBehaviour
 
 								textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 								if (ManagerSlot.GanhouPremioJogadaGratis)
-									textoInformativo.valor = ((v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta).ToString()+" x "+jogada_gratis_multiplicador_atual.ToString()+" = "+(v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 								else
 									textoInformativo.valor = (v.valor_premio*ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();	
 								

@@ -155,7 +155,7 @@ public partial class Principal : MonoBehaviour
                                                 // text is "20 x 3 = 60".
                                                 if (ManagerSlot.GanhouPremioJogadaGratis)
                                                 {
-                                                    textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                    textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                                                 }
                                                 else
                                                 {
@@ -260,7 +260,7 @@ public partial class Principal : MonoBehaviour
                                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                                             if (ManagerSlot.GanhouPremioJogadaGratis)
                                             {
-                                                textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                                             }
                                             else
                                             {
@@ -346,7 +346,7 @@ public partial class Principal : MonoBehaviour
                                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                                             if (ManagerSlot.GanhouPremioJogadaGratis)
                                             {
-                                                textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                                             }
                                             else
                                             {
@@ -421,7 +421,7 @@ public partial class Principal : MonoBehaviour
                                         textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                                         if (ManagerSlot.GanhouPremioJogadaGratis)
                                         {
-                                            textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                            textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                                         }
                                         else
                                         {
@@ -491,7 +491,7 @@ public partial class Principal : MonoBehaviour
                                         textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                                         if (ManagerSlot.GanhouPremioJogadaGratis)
                                         {
-                                            textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                            textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                                         }
                                         else
                                         {
@@ -587,7 +587,7 @@ public partial class Principal : MonoBehaviour
                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -660,7 +660,7 @@ public partial class Principal : MonoBehaviour
                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -729,7 +729,7 @@ public partial class Principal : MonoBehaviour
                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -789,7 +789,7 @@ public partial class Principal : MonoBehaviour
                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -847,7 +847,7 @@ public partial class Principal : MonoBehaviour
                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                textoInformativo.valor = (premio.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + (premio.valor_premio * ManagerSlot.linha_aposta * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {

@@ -79,7 +79,7 @@ public partial class Principal : MonoBehaviour {
 											// With prize 10, line bet 2 and multiplier 3 it reads
 											// "20 x 3 = 60". Otherwise only the product is shown.
 											if(ManagerSlot.GanhouPremioJogadaGratis){
-												textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+												textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 											}else{
 												textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 											}
@@ -124,7 +124,7 @@ public partial class Principal : MonoBehaviour {
 										opacoOsQueNaoAcertaram();
 										textoInformativo.Mensagem=TextoInformativo.TipoMensagem.Ganho;
 										if(ManagerSlot.GanhouPremioJogadaGratis){
-											textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+											textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 										}else{
 											textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 										}
@@ -162,7 +162,7 @@ public partial class Principal : MonoBehaviour {
 										opacoOsQueNaoAcertaram();
 										textoInformativo.Mensagem=TextoInformativo.TipoMensagem.Ganho;
 										if(ManagerSlot.GanhouPremioJogadaGratis){
-											textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+											textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 										}else{
 											textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 										}
@@ -198,7 +198,7 @@ public partial class Principal : MonoBehaviour {
 									opacoOsQueNaoAcertaram();
 									textoInformativo.Mensagem=TextoInformativo.TipoMensagem.Ganho;
 									if(ManagerSlot.GanhouPremioJogadaGratis){
-										textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+										textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 									}else{
 										textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 									}
@@ -229,7 +229,7 @@ public partial class Principal : MonoBehaviour {
 									opacoOsQueNaoAcertaram();
 									textoInformativo.Mensagem=TextoInformativo.TipoMensagem.Ganho;
 									if(ManagerSlot.GanhouPremioJogadaGratis){
-										textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+										textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 									}else{
 										textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 									}
@@ -268,7 +268,7 @@ public partial class Principal : MonoBehaviour {
 						opacoOsQueNaoAcertaram();
 						textoInformativo.Mensagem=TextoInformativo.TipoMensagem.Ganho;
 						if(ManagerSlot.GanhouPremioJogadaGratis){
-							textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+							textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}else{
 							textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}
@@ -299,7 +299,7 @@ public partial class Principal : MonoBehaviour {
 						opacoOsQueNaoAcertaram();
 						textoInformativo.Mensagem=TextoInformativo.TipoMensagem.Ganho;
 						if(ManagerSlot.GanhouPremioJogadaGratis){
-							textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+							textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}else{
 							textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}
@@ -327,7 +327,7 @@ public partial class Principal : MonoBehaviour {
 						opacoOsQueNaoAcertaram();
 						textoInformativo.Mensagem=TextoInformativo.TipoMensagem.Ganho;
 						if(ManagerSlot.GanhouPremioJogadaGratis){
-							textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+							textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}else{
 							textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}
@@ -353,7 +353,7 @@ public partial class Principal : MonoBehaviour {
 						opacoOsQueNaoAcertaram();
 						textoInformativo.Mensagem=TextoInformativo.TipoMensagem.Ganho;
 						if(ManagerSlot.GanhouPremioJogadaGratis){
-							textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+							textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}else{
 							textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}
@@ -378,7 +378,7 @@ public partial class Principal : MonoBehaviour {
 						opacoOsQueNaoAcertaram();
 						textoInformativo.Mensagem=TextoInformativo.TipoMensagem.Ganho;
 						if(ManagerSlot.GanhouPremioJogadaGratis){
-							textoInformativo.valor  = (((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString()).ToString();
+							textoInformativo.valor  = ((p.valor_premio * ManagerSlot.linha_aposta).ToString())+" x "+jogada_gratis_multiplicador_atual.ToString()+ " = "+(p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}else{
 							textoInformativo.valor  = (p.valor_premio * ManagerSlot.linha_aposta*jogada_gratis_multiplicador_atual).ToString();
 						}

@@ -107,9 +107,9 @@ public partial class Principal : MonoBehaviour
                                                 // x multiplier = total". For example, "20 x 3 = 60".
                                                 if (ManagerSlot.GanhouPremioJogadaGratis)
                                                 {
-                                                    textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                                    textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                                               jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                                              ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                                              ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                                                 }
                                                 else
                                                 {
@@ -180,9 +180,9 @@ public partial class Principal : MonoBehaviour
                                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                                             if (ManagerSlot.GanhouPremioJogadaGratis)
                                             {
-                                                textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                                textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                                           jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                                             }
                                             else
                                             {
@@ -240,9 +240,9 @@ public partial class Principal : MonoBehaviour
                                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                                             if (ManagerSlot.GanhouPremioJogadaGratis)
                                             {
-                                                textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                                textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                                           jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                                             }
                                             else
                                             {
@@ -292,9 +292,9 @@ public partial class Principal : MonoBehaviour
                                         textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                                         if (ManagerSlot.GanhouPremioJogadaGratis)
                                         {
-                                            textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                            textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                                       jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                                      ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                                      ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                                         }
                                         else
                                         {
@@ -343,9 +343,9 @@ public partial class Principal : MonoBehaviour
                                         textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                                         if (ManagerSlot.GanhouPremioJogadaGratis)
                                         {
-                                            textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                            textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                                       jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                                      ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                                      ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                                         }
                                         else
                                         {
@@ -403,9 +403,9 @@ public partial class Principal : MonoBehaviour
 
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                           jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -451,9 +451,9 @@ public partial class Principal : MonoBehaviour
                             
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                           jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -493,9 +493,9 @@ public partial class Principal : MonoBehaviour
                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                           jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -534,9 +534,9 @@ public partial class Principal : MonoBehaviour
                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                           jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {
@@ -571,9 +571,9 @@ public partial class Principal : MonoBehaviour
                             textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
                             if (ManagerSlot.GanhouPremioJogadaGratis)
                             {
-                                textoInformativo.valor = ((p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
+                                textoInformativo.valor = (p.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " +
                                                           jogada_gratis_multiplicador_atual.ToString() + " = " +
-                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+                                                          ((p.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
                             }
                             else
                             {

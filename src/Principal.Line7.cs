@@ -156,7 +156,7 @@ public partial class Principal : MonoBehaviour {
 											// reached, for example "10 x 3 = 30". Otherwise it
 											// shows only the final amount.
 											if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-												textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+												textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 											}
 											else { //sem premiacao
 												// The multiplier is still applied here. When it is
@@ -269,7 +269,7 @@ public partial class Principal : MonoBehaviour {
 										textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 										
 										if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-											textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+											textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 										}
 										else { //sem premiacao
 											textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
@@ -367,7 +367,7 @@ public partial class Principal : MonoBehaviour {
 										textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 										
 										if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-											textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+											textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 										}
 										else { //sem premiacao
 											textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
@@ -452,7 +452,7 @@ public partial class Principal : MonoBehaviour {
 									textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 										
 									if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-										textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+										textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 									}
 									else { //sem premiacao
 										textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
@@ -532,7 +532,7 @@ public partial class Principal : MonoBehaviour {
 
 									textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 									if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-										textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+										textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 									}
 									else { //sem premiacao
 										textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
@@ -639,7 +639,7 @@ public partial class Principal : MonoBehaviour {
 						textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 					
 						if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-							textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+							textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 						}
 						else { //sem premiacao
 							textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
@@ -725,7 +725,7 @@ public partial class Principal : MonoBehaviour {
 						textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 										
 						if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-							textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+							textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 						}
 						else { //sem premiacao
 							textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
@@ -809,7 +809,7 @@ public partial class Principal : MonoBehaviour {
 						textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 						
 						if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-							textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+							textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 						}
 						else { //sem premiacao
 							textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
@@ -882,7 +882,7 @@ public partial class Principal : MonoBehaviour {
 						textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 											
 						if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-							textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+							textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 						}
 						else { //sem premiacao
 							textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
@@ -956,7 +956,7 @@ public partial class Principal : MonoBehaviour {
 
 											textoInformativo.Mensagem = TextoInformativo.TipoMensagem.Ganho;
 											if(ManagerSlot.GanhouPremioJogadaGratis == true) { //positivo ou negativo
-												textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString()).ToString();
+												textoInformativo.valor = (obj.valor_premio * ManagerSlot.linha_aposta).ToString() + " x " + jogada_gratis_multiplicador_atual.ToString() + " = " + ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
 											}
 											else { //sem premiacao
 												textoInformativo.valor = ((obj.valor_premio * ManagerSlot.linha_aposta) * jogada_gratis_multiplicador_atual).ToString();
