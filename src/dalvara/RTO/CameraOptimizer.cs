@@ -77,16 +77,16 @@ namespace dalvara.RTO
             }
 
 
-            // Tests 1, 2 and 3 all drive the same far clip, so optimizerManager.tests needs at
-            // least four entries.
-            optimizerManager.tests[2].increaseAction += IncreaseCameraFarClip;
-            optimizerManager.tests[2].decreaseAction += DecreaseCameraFarClip;
+            // The MainCamera, Shader and GPU tests all drive the same far clip, so optimizerManager.tests
+            // needs at least four entries.
+            optimizerManager.tests[(int)BottleNeck.Shader].increaseAction += IncreaseCameraFarClip;
+            optimizerManager.tests[(int)BottleNeck.Shader].decreaseAction += DecreaseCameraFarClip;
 
-            optimizerManager.tests[1].increaseAction += IncreaseCameraFarClip;
-            optimizerManager.tests[1].decreaseAction += DecreaseCameraFarClip;
+            optimizerManager.tests[(int)BottleNeck.MainCamera].increaseAction += IncreaseCameraFarClip;
+            optimizerManager.tests[(int)BottleNeck.MainCamera].decreaseAction += DecreaseCameraFarClip;
 
-            optimizerManager.tests[3].increaseAction += IncreaseCameraFarClip;
-            optimizerManager.tests[3].decreaseAction += DecreaseCameraFarClip;
+            optimizerManager.tests[(int)BottleNeck.GPU].increaseAction += IncreaseCameraFarClip;
+            optimizerManager.tests[(int)BottleNeck.GPU].decreaseAction += DecreaseCameraFarClip;
 
             // Quality starts at 0.5: with limits of 500 and 1000 the far clip is 750, and HDR is
             // on.

@@ -29,12 +29,12 @@ namespace dalvara.RTO {
 			BuildTextureArray ();
 			// Subscribe to the increase and decrease actions of the tests
 
-			optimizerManager.tests [2].increaseAction += IncreaseOverallTextureQuality;
-			optimizerManager.tests [2].decreaseAction += DecreaseOverallTextureQuality;
-			optimizerManager.tests [1].increaseAction += IncreaseOverallTextureQuality;
-			optimizerManager.tests [1].decreaseAction += DecreaseOverallTextureQuality;
-			optimizerManager.tests [3].increaseAction += IncreaseOverallTextureQuality;
-			optimizerManager.tests [3].decreaseAction += DecreaseOverallTextureQuality;
+			optimizerManager.tests [(int)BottleNeck.Shader].increaseAction += IncreaseOverallTextureQuality;
+			optimizerManager.tests [(int)BottleNeck.Shader].decreaseAction += DecreaseOverallTextureQuality;
+			optimizerManager.tests [(int)BottleNeck.MainCamera].increaseAction += IncreaseOverallTextureQuality;
+			optimizerManager.tests [(int)BottleNeck.MainCamera].decreaseAction += DecreaseOverallTextureQuality;
+			optimizerManager.tests [(int)BottleNeck.GPU].increaseAction += IncreaseOverallTextureQuality;
+			optimizerManager.tests [(int)BottleNeck.GPU].decreaseAction += DecreaseOverallTextureQuality;
 		}// Start
 
 		// Populate the texture array
