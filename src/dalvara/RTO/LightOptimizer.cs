@@ -18,7 +18,7 @@ namespace dalvara.RTO
         /// These record which shadow types the scene's lights had at start, so SetLightQuality
         /// never turns on a shadow type the scene did not use.
         /// </summary>
-        bool softLightAllowed;
+        bool softShadowAllowed;
         bool hardShadowAllowed;
 
         [Tooltip("Check this if we can adjust the Shadow Mode at runtime.")]
@@ -64,7 +64,7 @@ namespace dalvara.RTO
             {
                 if (lights[i].shadows == LightShadows.Soft)
                 {
-                    softLightAllowed = true;
+                    softShadowAllowed = true;
                 }
                 if (lights[i].shadows == LightShadows.Hard)
                 {
@@ -139,25 +139,23 @@ namespace dalvara.RTO
             // limits the hard-versus-soft split.
             if (canChangeShadowMode)
             {
-                float gridOffset = 2000;
-                float quarterOffset = 1000;
-                gridOffset = overAllLightQuality * 1000;
-                quarterOffset = overAllLightQuality * 500;
+                float noShadowDistance = overAllLightQuality * 1000;
+                float softShadowDistance = overAllLightQuality * 500;
 
                 lights.RemoveAll(item => item == null);
 
                 for (int i = 0; i < lights.Count; i++)
                 {
-                    float distortionBetweenCameraAndTheLight = Vector3.Distance(Camera.main.transform.position, lights[i].transform.position);
-                    if (gridOffset < distortionBetweenCameraAndTheLight)
+                    float distanceBetweenCameraAndTheLight = Vector3.Distance(Camera.main.transform.position, lights[i].transform.position);
+                    if (noShadowDistance < distanceBetweenCameraAndTheLight)
                     {
                         lights[i].shadows = LightShadows.None;
                     }
                     else
                     {
-                        if (quarterOffset > distortionBetweenCameraAndTheLight)
+                        if (softShadowDistance > distanceBetweenCameraAndTheLight)
                         {
-                            if (softLightAllowed)
+                            if (softShadowAllowed)
                             {
                                 lights[i].shadows = LightShadows.Soft;
                             }
@@ -214,16 +212,15 @@ namespace dalvara.RTO
         /// </summary>
         public void SetReflectionProbesQuality()
         {
-            float gridOffset = 2000;
-            gridOffset = overAllReflectionProbesQuality * 1000;
+            float probeRenderDistance = overAllReflectionProbesQuality * 1000;
 
             reflectionProbes.RemoveAll(item => item == null|| item.mode== ReflectionProbeMode.Baked);
 
             for (int i = 0; i < reflectionProbes.Count; i++)
             {
-                float distortionBetweenCameraAndTheLight = Vector3.Distance(Camera.main.transform.position, reflectionProbes[i].transform.position);
+                float distanceBetweenCameraAndTheProbe = Vector3.Distance(Camera.main.transform.position, reflectionProbes[i].transform.position);
 
-                if (distortionBetweenCameraAndTheLight < gridOffset)
+                if (distanceBetweenCameraAndTheProbe < probeRenderDistance)
                 {
                     reflectionProbes[i].timeSlicingMode = ReflectionProbeTimeSlicingMode.IndividualFaces;
                     reflectionProbes[i].RenderProbe();
