@@ -166,7 +166,7 @@ public class PersonagemPinguin : MonoBehaviour
         if (gameObject.transform.localPosition.y < 0.22f && this.instanciado == false)
         {
             this.instanciado = true;
-            this.pinguimInstanciado = (GameObject)GameObject.Instantiate(this.PINGUIM);
+            this.pinguimInstanciado = GameObject.Instantiate(this.PINGUIM);
             // The successor starts frozen; it is unfrozen only when this throw ends with shots
             // remaining.
             this.pinguimInstanciado.GetComponent<PersonagemPinguin>().congela = true;
@@ -196,8 +196,6 @@ public class PersonagemPinguin : MonoBehaviour
                 pinguimInstanciado.GetComponent<PersonagemPinguin>().congela = true;
             }
 
-            //Armazena a quantidade que atualmente pode ser disparado
-            int teste = this.Principal.GetComponent<Bonus_4>().contadorTiros;
 
             // Set on the successor, not on this penguin, which is destroyed below.
             pinguimInstanciado.GetComponent<PersonagemPinguin>().ativoBox = true;
@@ -248,11 +246,11 @@ public class PersonagemPinguin : MonoBehaviour
             this.Principal.GetComponent<Bonus_4>().TiroEmAndamento = true;
 
             //Transforma o valor da barra física do valor máximo (4) do arremesso em força do arremesso.
-            float heightIni = (float)this.Principal.GetComponent<Bonus_4>().valorBarraForca;
+            float valorBarra = this.Principal.GetComponent<Bonus_4>().valorBarraForca;
             // Maps power bar 0..4 linearly; bar 2 gives forcex 1.5 and forcey 4.95, bar 4 gives
             // 2.1 and 7.
-            float forcex = ManagerSlot.Remap(heightIni, 0, 4, 0.9f, 2.1f);
-            float forcey = ManagerSlot.Remap(heightIni, 0, 4, 2.9f, 7f);
+            float forcex = ManagerSlot.Remap(valorBarra, 0, 4, 0.9f, 2.1f);
+            float forcey = ManagerSlot.Remap(valorBarra, 0, 4, 2.9f, 7f);
 
 
 
