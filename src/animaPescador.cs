@@ -16,11 +16,11 @@ public class animaPescador : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		
-		pecadorErraAndaLago ();
+		pescadorErraAndaLago ();
 		
 	}
 	
-	void pecadorErraAndaLago() {
+	void pescadorErraAndaLago() {
 		StartCoroutine(andaLago(4F));
 	}
 	
@@ -42,12 +42,12 @@ public class animaPescador : MonoBehaviour {
 		
 		// Finishing the catch round starts the miss round again, so the loop never ends on its
 		// own.
-		pesca.transform.DOLocalMoveX(-1.54f,1.5f).SetEase(Ease.Linear).OnComplete(this.pecadorErraAndaLago);
+		pesca.transform.DOLocalMoveX(-1.54f,1.5f).SetEase(Ease.Linear).OnComplete(this.pescadorErraAndaLago);
 		
 	}
 	
 	void pescadorAcertaAndaLago() {
-		StartCoroutine(pescadoracertaAndalaoog(4F));
+		StartCoroutine(andaLagoAcerta(4F));
 	}
 	
 	void terminouPescadorErraAndaLago() {
@@ -91,7 +91,7 @@ public class animaPescador : MonoBehaviour {
 		pescadorAcertaAndaSaida();
 	}
 	
-	IEnumerator pescadoracertaAndalaoog(float duration) {
+	IEnumerator andaLagoAcerta(float duration) {
 		yield return new WaitForSeconds(duration);
 		pescador.SetInteger("pescador",1);
 		peixe.SetBool("peixe", true);
