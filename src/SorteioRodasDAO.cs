@@ -51,8 +51,8 @@ public class SorteioRodasDAO : object
 
 	
 		// One RodaDAO serves all five strip queries of this draw.
-		RodaDAO oacsesso = null; 
-		oacsesso = new RodaDAO();
+		RodaDAO rodaDAO = null; 
+		rodaDAO = new RodaDAO();
 
 		List<Roda> consultaRoda1 = null;
 		List<Roda> consultaRoda2 = null;
@@ -63,11 +63,11 @@ public class SorteioRodasDAO : object
 		// A reel's strip list, its max and its start must all come from the same reel number.
 		// Pairing one reel's list with another reel's max would read positions from the wrong
 		// strip.
-		consultaRoda1 = oacsesso.consultaRoda1_70_NORMAL();
-		consultaRoda2 = oacsesso.consultaRoda2_70_NORMAL();
-		consultaRoda3 = oacsesso.consultaRoda3_70_NORMAL();
-		consultaRoda4 = oacsesso.consultaRoda4_70_NORMAL();
-		consultaRoda5 = oacsesso.consultaRoda5_70_NORMAL();
+		consultaRoda1 = rodaDAO.consultaRoda1_70_NORMAL();
+		consultaRoda2 = rodaDAO.consultaRoda2_70_NORMAL();
+		consultaRoda3 = rodaDAO.consultaRoda3_70_NORMAL();
+		consultaRoda4 = rodaDAO.consultaRoda4_70_NORMAL();
+		consultaRoda5 = rodaDAO.consultaRoda5_70_NORMAL();
 	
 
 		// The highest id_roda is used as the strip length. This assumes ids run from 1 to max with
@@ -1750,8 +1750,8 @@ public class SorteioRodasDAO : object
 
 
 		// One RodaDAO instance supplies all five strips for this draw.
-		RodaDAO oacsesso = null;
-		oacsesso = new RodaDAO();
+		RodaDAO rodaDAO = null;
+		rodaDAO = new RodaDAO();
 
 		List<Roda> consultaRoda1 = null;
 		List<Roda> consultaRoda2 = null;
@@ -1761,11 +1761,11 @@ public class SorteioRodasDAO : object
 
 		// Each reel reads its own CARTEIRA_CHEIA_92 strip. The list, max and start of a reel must
 		// stay paired by reel number.
-		consultaRoda1 = oacsesso.consultaRoda1_CARTEIRA_CHEIA_92();
-		consultaRoda2 = oacsesso.consultaRoda2_CARTEIRA_CHEIA_92();
-		consultaRoda3 = oacsesso.consultaRoda3_CARTEIRA_CHEIA_92();
-		consultaRoda4 = oacsesso.consultaRoda4_CARTEIRA_CHEIA_92();
-		consultaRoda5 = oacsesso.consultaRoda5_CARTEIRA_CHEIA_92();
+		consultaRoda1 = rodaDAO.consultaRoda1_CARTEIRA_CHEIA_92();
+		consultaRoda2 = rodaDAO.consultaRoda2_CARTEIRA_CHEIA_92();
+		consultaRoda3 = rodaDAO.consultaRoda3_CARTEIRA_CHEIA_92();
+		consultaRoda4 = rodaDAO.consultaRoda4_CARTEIRA_CHEIA_92();
+		consultaRoda5 = rodaDAO.consultaRoda5_CARTEIRA_CHEIA_92();
 
 
 		// Max of id_roda stands in for strip length, so ids are expected to be 1 to max with no
@@ -3418,8 +3418,8 @@ public class SorteioRodasDAO : object
 
 	
 		// One RodaDAO for the five RTP_ALTO_50 queries.
-		RodaDAO oacsesso = null; 
-		oacsesso = new RodaDAO();
+		RodaDAO rodaDAO = null; 
+		rodaDAO = new RodaDAO();
 
 		List<Roda> consultaRoda1 = null;
 		List<Roda> consultaRoda2 = null;
@@ -3428,11 +3428,11 @@ public class SorteioRodasDAO : object
 		List<Roda> consultaRoda5 = null;
 
 		// The strip list for each reel must match the max and start used for that reel.
-		consultaRoda1 = oacsesso.consultaRoda1_RTP_ALTO_50();
-		consultaRoda2 = oacsesso.consultaRoda2_RTP_ALTO_50();
-		consultaRoda3 = oacsesso.consultaRoda3_RTP_ALTO_50();
-		consultaRoda4 = oacsesso.consultaRoda4_RTP_ALTO_50();
-		consultaRoda5 = oacsesso.consultaRoda5_RTP_ALTO_50();
+		consultaRoda1 = rodaDAO.consultaRoda1_RTP_ALTO_50();
+		consultaRoda2 = rodaDAO.consultaRoda2_RTP_ALTO_50();
+		consultaRoda3 = rodaDAO.consultaRoda3_RTP_ALTO_50();
+		consultaRoda4 = rodaDAO.consultaRoda4_RTP_ALTO_50();
+		consultaRoda5 = rodaDAO.consultaRoda5_RTP_ALTO_50();
 	
 
 		// The strip length is taken as the highest id, so ids are expected to be contiguous from
@@ -5069,8 +5069,8 @@ public class SorteioRodasDAO : object
 
 	
 		// One RodaDAO for the five _70_SEM_BONUS queries.
-		RodaDAO oacsesso = null; 
-		oacsesso = new RodaDAO();
+		RodaDAO rodaDAO = null; 
+		rodaDAO = new RodaDAO();
 
 		List<Roda> consultaRoda1 = null;
 		List<Roda> consultaRoda2 = null;
@@ -5079,11 +5079,11 @@ public class SorteioRodasDAO : object
 		List<Roda> consultaRoda5 = null;
 
 		// Keep each reel's list, max and start paired by reel number.
-		consultaRoda1 = oacsesso.consultaRoda1_70_SEM_BONUS();
-		consultaRoda2 = oacsesso.consultaRoda2_70_SEM_BONUS();
-		consultaRoda3 = oacsesso.consultaRoda3_70_SEM_BONUS();
-		consultaRoda4 = oacsesso.consultaRoda4_70_SEM_BONUS();
-		consultaRoda5 = oacsesso.consultaRoda5_70_SEM_BONUS();
+		consultaRoda1 = rodaDAO.consultaRoda1_70_SEM_BONUS();
+		consultaRoda2 = rodaDAO.consultaRoda2_70_SEM_BONUS();
+		consultaRoda3 = rodaDAO.consultaRoda3_70_SEM_BONUS();
+		consultaRoda4 = rodaDAO.consultaRoda4_70_SEM_BONUS();
+		consultaRoda5 = rodaDAO.consultaRoda5_70_SEM_BONUS();
 	
 
 		// Highest id taken as strip length. Ids are expected from 1 to max without gaps, and the
