@@ -37,7 +37,7 @@ public class Acumulado : MonoBehaviour
     void AtualizaTexto()
     {
         // The value is in cents. For example, 12345 becomes 123.45 and is shown as "123,45".
-        double centavos = (double)(incrementoAcumuladoGanho*0.01);
+        double centavos = incrementoAcumuladoGanho*0.01;
 
         // Replace turns the decimal point into a comma. Under a culture that already formats with
         // a comma, it changes nothing.
@@ -46,9 +46,7 @@ public class Acumulado : MonoBehaviour
 
     string doFormatDouble_Reais(double myNumber)
     {
-        string myString = String.Format("{0:0.00}", myNumber);
-
-        return( myString );
+        return String.Format("{0:0.00}", myNumber);
     }
 
     // Update is called once per frame

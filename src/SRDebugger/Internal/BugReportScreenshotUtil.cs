@@ -19,7 +19,7 @@ namespace SRDebugger.Internal
             tex.Apply();
             ScreenshotData = tex.EncodeToPNG();
             // Only the PNG bytes are kept; the texture is released.
-            Object.Destroy((Object)tex);
+            Object.Destroy(tex);
         }
     }
 }
