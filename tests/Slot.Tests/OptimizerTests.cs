@@ -28,6 +28,20 @@ namespace Slot.Tests
         }
 
         [Fact]
+        public void InsideTheDesiredBandTheOptimizerRaisesNoQuality()
+        {
+            Time.step = 1f / 33; // 33 frames a second, inside 30 ± 5
+            try
+            {
+                Game.Start();
+                var farClip = Camera.main.farClipPlane;
+                Assert.Contains("overlay: Current FPS: 33", Game.Run("wait 10", "show"));
+                Assert.Equal(farClip, Camera.main.farClipPlane);
+            }
+            finally { Time.step = 0.02f; }
+        }
+
+        [Fact]
         public void TheScreenshotCommandWritesThePngOfTheScreen()
         {
             Game.Start();

@@ -125,7 +125,7 @@ namespace dalvara.RTO
                     yield return 0;//Only 1 test is made at once
                 }
 
-                if (realTimeProfiler.FPS > desiredFPS - desiredFPSRange)
+                if (realTimeProfiler.FPS > desiredFPS + desiredFPSRange)
                 {
                     isUpdated = true;
                     float spfBeforeChange = realTimeProfiler.SPF;
